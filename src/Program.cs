@@ -1,11 +1,8 @@
 using Common.General;
 using Common.Logger;
 using Microsoft.Extensions.DependencyInjection;
-using Ralvaro.Core.DataAccess;
 using Ralvaro.Core.DataAccess.Abstract;
 using Ralvaro.Core.DataAccess.Concrete;
-using Ralvaro.Core.Entities;
-using Ralvaro.Core.Repository;
 using Ralvaro.Core.Repository.Abstract;
 using Ralvaro.Core.Repository.Concrete;
 using FenviLin.Forms;

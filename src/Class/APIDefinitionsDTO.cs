@@ -1,4 +1,3 @@
-using DevExpress.ClipboardSource.SpreadsheetML;
 using Ralvaro.Core.Entities.Concrete;
 using Ralvaro.Core.Modules.Class;
 using Ralvaro.Core.Repository.Abstract;

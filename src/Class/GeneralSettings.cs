@@ -1,4 +1,3 @@
-using DevExpress.ClipboardSource.SpreadsheetML;
 using Microsoft.Extensions.DependencyInjection;
 using Ralvaro.Core.Entities.Concrete;
 using Ralvaro.Core.Repository.Abstract;

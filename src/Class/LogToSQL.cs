@@ -1,4 +1,3 @@
-using DevExpress.ClipboardSource.SpreadsheetML;
 using System;
 using Microsoft.Extensions.DependencyInjection;
 using Ralvaro.Core.Entities.Concrete;

@@ -4,7 +4,6 @@ using Ralvaro.Core.Repository.Abstract;
 using System.Windows.Forms;
 using Microsoft.Extensions.DependencyInjection;
 using Ralvaro.Core.Modules.Class;
-using Ralvaro.Core.Repository;
 using Common.Logger;
 using Ralvaro.Core.Modules.Models;
 

@@ -2,9 +2,7 @@ using Common.General;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using Ralvaro.Core.Modules.DTO;
-using Ralvaro.Core.DataAccess.EntityFramework;
 using Ralvaro.Core.Entities.Concrete;
-using Ralvaro.Core.Modules;
 using Ralvaro.Core.Modules.Class;
 using Ralvaro.Core.Modules.Models;
 using FenviLin.Forms;
@@ -16,7 +14,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Text;
 using Ralvaro.Core.Repository.Abstract;
-using Ralvaro.Core.Entities.Abstract;
 using Ralvaro.Core.Repository.Concrete;
 
 namespace FenviLin.Class

@@ -1,9 +1,4 @@
-using Ralvaro.Core.BusinessLogicLayer.Abstract;
-using Ralvaro.Core.BusinessLogicLayer.Concrete;
-using Ralvaro.Core.DataAccess.Concrete.EntityFramework;
-using Ralvaro.Core.DataAccess.Concrete.EntityFramework.Concrete;
 using Ralvaro.Core.Entities.Concrete;
-using Ralvaro.Core.MainBll;
 using Ralvaro.Core.Modules.Class;
 using Ralvaro.Core.Modules.DTO;
 using Ralvaro.Core.Modules.Models;

@@ -1,4 +1,3 @@
-using DevExpress.ClipboardSource.SpreadsheetML;
 
 namespace FenviLin.Class
 {

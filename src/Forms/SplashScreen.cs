@@ -1,9 +1,7 @@
 using DevExpress.XtraSplashScreen;
-using FenviLin.Common.Library;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraSplashForm;
 using FenviLin.Forms;
 
 namespace FenviLin.Forms

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Microsoft.Extensions.DependencyInjection;
-using Ralvaro.Core.Entities;
 using Ralvaro.Core.Entities.Concrete;
 using Ralvaro.Core.Modules.Class;
 using Ralvaro.Core.Modules.Marketplaces.CicekSepeti.Class;
@@ -22,7 +21,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using static Common.General.eMethods;
-using static Ralvaro.Core.Modules.Class.Enums;
+using Common.General;
 namespace FenviLin.Forms
 {
     public partial class frmClaims : XtraForm

@@ -1,5 +1,4 @@
 using Common.General;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPrinting;
 using Ralvaro.Core.Entities.Concrete;
@@ -9,7 +8,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using DevExpress.XtraCharts.Printing;
-using DevExpress.XtraPrintingLinks;
 using Ralvaro.Core.Modules.Class;
 using System.Windows.Forms;
 using Microsoft.Extensions.DependencyInjection;

@@ -1,4 +1,3 @@
-using DevExpress.Utils.Drawing;
 using DevExpress.XtraBars.FluentDesignSystem;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;

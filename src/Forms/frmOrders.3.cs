@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using Common.General;
 
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
@@ -17,16 +16,10 @@ using DevExpress.XtraPrinting;
 using Microsoft.Extensions.DependencyInjection;
 
 using Ralvaro.Core.DataAccess.Concrete;
-using Ralvaro.Core.Entities;
 using Ralvaro.Core.Entities.Concrete;
-using Ralvaro.Core.Modules.WebApi;
-using Ralvaro.Core.Repository;
 using Ralvaro.Core.Repository.Abstract;
 using Ralvaro.Core.Repository.Concrete;
-using Ralvaro.Core.Repository.Concrete.EntityFramework;
 
-using FenviLin.PopUpForms;
-using FenviLin.WebService.N11;
 
 using Character = System.Char;
 

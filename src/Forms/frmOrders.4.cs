@@ -17,7 +17,6 @@ using Ralvaro.Core.Modules.Marketplaces.Tsoft.Class;
 using Ralvaro.Core.Modules.Marketplaces.Agesoft.Class;
 using Ralvaro.Core.Modules.Marketplaces.Entegra.Class;
 using Ralvaro.Core.Modules.Marketplaces.Ticimax.Class;
-using Ralvaro.Core.Modules.Marketplaces.Omni.Class;
 using Ralvaro.Core.Modules.Marketplaces.N11.Class;
 using Ralvaro.Core.Modules.Marketplaces.CicekSepeti.Class;
 using Ralvaro.Core.Modules.Marketplaces.GittiGidiyor.Class;
@@ -27,17 +26,12 @@ using Ralvaro.Core.Modules.Marketplaces.PTTAvm.Class;
 using Ralvaro.Core.Modules.Marketplaces.OpenCart.Class;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.Utils.Drawing;
 using FenviLin.Class;
 using DevExpress.Data;
-using Ralvaro.Core.Modules.Models.General;
 using System.Xml.XPath;
 using System.Data;
-using DevExpress.XtraCharts.Native;
-using Ralvaro.Core.Modules.Class.Abstract;
 using Ralvaro.Core.Modules.Marketplaces.Shopify.Class;
 using Ralvaro.Core.Modules.Marketplaces.Ikas.Class;
-using Ralvaro.Core.Modules.Marketplaces.TrendyolGo.Class;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace FenviLin.Forms
@@ -211,7 +205,7 @@ namespace FenviLin.Forms
             }
             catch (Exception ex)
             {
-                ErrorScreen.ExceptionHandler(ex, nameof(SelectAll), true);
+                ErrorScreen.ExceptionHandler(ex, nameof(GridSelection), true);
             }
         }
 

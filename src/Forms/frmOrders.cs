@@ -1,13 +1,11 @@
 using Common.General;
-using Common.General.Enums;
+using static Common.General.Enums;
 using Common.Logger;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Microsoft.Extensions.DependencyInjection;
-using Ralvaro.Core.Entities;
 using Ralvaro.Core.Entities.Concrete;
-using Ralvaro.Core.Modules;
 using Ralvaro.Core.Modules.Class;
 using Ralvaro.Core.Modules.Models;
 using Ralvaro.Core.Repository.Abstract;
@@ -49,7 +47,7 @@ namespace FenviLin.Forms
         }
         List<GeneralOrder> Orders = new List<GeneralOrder>();
         List<depoYeriDTO> StorageList = new List<depoYeriDTO>();
-        Common.General.Methods gMethods = new Methods();
+        Common.General.Methods gMethods = new Common.General.Methods();
         string path = Path.GetDirectoryName(Application.ExecutablePath);
         int _unmatchedOrders = 0;
         int _negativeStockOrders = 0;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Common.General;
-using Common.General.Enums;
+using static Common.General.Enums;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.XtraBars;
@@ -82,7 +82,7 @@ namespace FenviLin.Forms
             {
                 GeneralSettings generalSettings = new GeneralSettings
                 {
-                    Theme = cbTheme.SelectedText,
+                    Theme = cbTheme.Text,
                     NegativeStock = (NegativeStock)lkNegativeStock.EditValue,
                 };
                 var value = SettingsCreator.CreateJsonFromClass<GeneralSettings>(generalSettings);

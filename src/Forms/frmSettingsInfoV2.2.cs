@@ -4,7 +4,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Ralvaro.Core.Entities.Concrete;
 using Ralvaro.Core.Modules.Class;
-using Ralvaro.Core.Repository;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -492,6 +491,8 @@ namespace FenviLin.Forms
                             cbTrendyolGroupOrderSettings.EditValue = settings.trendyolGroupOrders;
 
                             cbTicimaxBankCommissionSetting.EditValue = settings.ticimaxBankCommission;
+
+                            Params = settings.Parameters ?? Params;
                         }
                     }
                 }

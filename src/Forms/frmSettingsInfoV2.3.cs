@@ -136,8 +136,7 @@ namespace FenviLin.Forms
                 customs.trendyolStockCodeSettings =(TrendyolStockCodeSetting)cbTrendyolStockSettings.EditValue;
                 customs.trendyolGroupOrders =(TrendyolGroupOrders)cbTrendyolGroupOrderSettings.EditValue;
                 customs.ticimaxBankCommission = (TicimaxBankCommission)cbTicimaxBankCommissionSetting.EditValue;
-                // Params is whatever frmParameters returned last. It is null if that dialog was
-                // never opened in this form instance.
+                // Params is whatever frmParameters returned last, or the stored parameters.
                 customs.Parameters= Params;
                 // All combo choices and Params are written into the single ayarlar column as one
                 // settings JSON.

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using Microsoft.Extensions.DependencyInjection;
-using Ralvaro.Core.Modules;
 using Ralvaro.Core.Modules.Class;
 using Ralvaro.Core.Modules.DTO;
 using Ralvaro.Core.Repository.Abstract;

@@ -10,7 +10,7 @@ using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
 using Common.General;
-using Common.General.Enums;
+using static Common.General.Enums;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Microsoft.Extensions.DependencyInjection;
@@ -282,7 +282,7 @@ namespace FenviLin.Forms
                 InsertData.aciklama = InsertValues.aciklama;
                 InsertData.tip = InsertValues.tip;
 
-                return StkEtichzrtabloService.AddIfNotExist(InsertData, StockDetailTypes.Cargo);
+                return StkEtichzrtabloService.AddIfNotExist(InsertData, InsertData.tip);
             });
         }
         /// <summary>

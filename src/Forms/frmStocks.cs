@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using FenviLin.Class;
-using Ralvaro.Core.Entities;
+using Ralvaro.Core.Entities.Concrete;
 using Microsoft.Extensions.DependencyInjection;
 using Ralvaro.Core.Modules.Class;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -1,0 +1,182 @@
+using Npgsql;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FenviLin.Tests
+{
+    /// <summary>
+    /// The program as its start joins it, on a test ini: a fresh PostgreSQL database made from
+    /// db/schema.sql, a test marketplace store, and the services built by Program's own setup.
+    /// </summary>
+    public static class TestEnv
+    {
+        public static readonly string Repo = FindRepo();
+        public static readonly string Root = Path.Combine(Path.GetTempPath(), "fenvilin-tests");
+        public static readonly string IniFolder = Path.Combine(Root, "WinIceberg", "Temp", "001");
+        public static readonly string Download = Path.Combine(Root, "WinIceberg", "Download");
+        public static readonly string Store = Path.Combine(Root, "store");
+        public static readonly List<string> Dialogs = new List<string>();
+        public static DialogResult Answer = DialogResult.Yes;
+        const string Server = "Host=127.0.0.1;Port=5432;Username=postgres;Password=postgres;";
+        const string Db = "fenvilin_test";
+        static bool started;
+        static System.Windows.Forms.Timer dialogCloser;
+
+        static string FindRepo()
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "FenviLin.sln")))
+                dir = dir.Parent;
+            return dir.FullName;
+        }
+
+        /// <summary>Empties the database and the store, then (once) runs Program's own setup.</summary>
+        public static void Start(bool devMode = false)
+        {
+            var culture = CultureInfo.CreateSpecificCulture("tr-TR");
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = culture;
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = culture;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            Dialogs.Clear();
+            Answer = DialogResult.Yes;
+
+            if (Directory.Exists(Store))
+                Directory.Delete(Store, true);
+            Directory.CreateDirectory(Store);
+            foreach (var file in Directory.GetFiles(Path.Combine(Repo, "stubs", "Marketplaces", "data")))
+                File.Copy(file, Path.Combine(Store, Path.GetFileName(file)));
+            Environment.SetEnvironmentVariable("MARKETPLACE_STORE", Store);
+
+            if (!started)
+            {
+                Directory.CreateDirectory(IniFolder);
+                Directory.CreateDirectory(Download);
+                using (var conn = new NpgsqlConnection(Server + "Database=postgres"))
+                {
+                    conn.Open();
+                    new NpgsqlCommand("DROP DATABASE IF EXISTS " + Db + " WITH (FORCE)", conn).ExecuteNonQuery();
+                    new NpgsqlCommand("CREATE DATABASE " + Db, conn).ExecuteNonQuery();
+                }
+                Sql(File.ReadAllText(Path.Combine(Repo, "db", "schema.sql")));
+
+                string section = "Host=127.0.0.1\nPort=5432\nDatabase=" + Db + "\nUsername=postgres\nPassword=postgres\n";
+                string ini = Path.Combine(IniFolder, "Ralvaro E-Ticaret.ini");
+                File.WriteAllText(ini, "[Genel]\n" + section + "FirmaNo=1\nVeritabaniAdi=" + Db + "\nYil=2026\nLisansNo=0\nKonum=0\n[Firma]\n" + section + "[Resimler]\n" + section);
+
+                var args = devMode ? new[] { "-dev", "-ini", ini } : new[] { "-ini", ini };
+                Call("GetIniAndSetDefaultSettings", new object[] { args });
+                Call("LogSetter");
+                Call("ConfigureServices");
+                Program.ApplicationVersion = Application.ProductVersion + "-v51";
+
+                dialogCloser = new System.Windows.Forms.Timer { Interval = 100 };
+                dialogCloser.Tick += (s, e) => CloseDialogs();
+                dialogCloser.Start();
+                started = true;
+            }
+            else
+            {
+                var tables = new List<string>();
+                using (var conn = Open())
+                using (var reader = new NpgsqlCommand("SELECT tablename FROM pg_tables WHERE schemaname = 'public'", conn).ExecuteReader())
+                    while (reader.Read())
+                        tables.Add("\"" + reader.GetString(0) + "\"");
+                Sql("TRUNCATE " + string.Join(", ", tables) + " RESTART IDENTITY");
+            }
+        }
+
+        static void Call(string method, object[] args = null)
+        {
+            typeof(Program).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
+        }
+
+        static NpgsqlConnection Open()
+        {
+            var conn = new NpgsqlConnection(Server + "Database=" + Db);
+            conn.Open();
+            return conn;
+        }
+
+        /// <summary>Runs SQL on the test database; @p0, @p1… take the values.</summary>
+        public static void Sql(string sql, params object[] values)
+        {
+            using (var conn = Open())
+            using (var cmd = new NpgsqlCommand(sql, conn))
+            {
+                for (int i = 0; i < values.Length; i++)
+                    cmd.Parameters.AddWithValue("p" + i, values[i] ?? DBNull.Value);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        public static object Scalar(string sql, params object[] values)
+        {
+            using (var conn = Open())
+            using (var cmd = new NpgsqlCommand(sql, conn))
+            {
+                for (int i = 0; i < values.Length; i++)
+                    cmd.Parameters.AddWithValue("p" + i, values[i] ?? DBNull.Value);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>Answers every modal message box with <see cref="Answer"/> and records its text.</summary>
+        static void CloseDialogs()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (form.Modal && form.GetType().FullName.Contains("MessageBox"))
+                {
+                    var text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form);
+                    Dialogs.Add(form.Text + ": " + text);
+                    bool question = form.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes);
+                    form.DialogResult = question ? Answer : DialogResult.OK;
+                }
+            }
+        }
+
+        /// <summary>Runs the message loop until the condition holds.</summary>
+        public static void Pump(Func<bool> until, int ms = 20000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!until())
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+                if (watch.ElapsedMilliseconds > ms)
+                    throw new TimeoutException("Dialogs: " + string.Join(" | ", Dialogs));
+            }
+        }
+
+        /// <summary>Lets queued work (async handlers, BeginInvoke) run for a moment.</summary>
+        public static void Settle(int ms = 300)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static object Invoke(object owner, string method, params object[] args)
+        {
+            return owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(owner, args);
+        }
+    }
+}
