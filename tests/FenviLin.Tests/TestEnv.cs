@@ -21,14 +21,14 @@ namespace FenviLin.Tests
     public static class TestEnv
     {
         public static readonly string Repo = FindRepo();
-        public static readonly string Root = Path.Combine(Path.GetTempPath(), "fenvilin-tests");
+        static readonly string Db = Environment.GetEnvironmentVariable("TEST_DB") ?? "fenvilin_test";
+        public static readonly string Root = Path.Combine(Path.GetTempPath(), Db);
         public static readonly string IniFolder = Path.Combine(Root, "WinIceberg", "Temp", "001");
         public static readonly string Download = Path.Combine(Root, "WinIceberg", "Download");
         public static readonly string Store = Path.Combine(Root, "store");
         public static readonly List<string> Dialogs = new List<string>();
         public static DialogResult Answer = DialogResult.Yes;
         const string Server = "Host=127.0.0.1;Port=5432;Username=postgres;Password=postgres;";
-        const string Db = "fenvilin_test";
         static bool started;
         static System.Windows.Forms.Timer dialogCloser;
 
@@ -41,7 +41,7 @@ namespace FenviLin.Tests
         }
 
         /// <summary>Empties the database and the store, then (once) runs Program's own setup.</summary>
-        public static void Start(bool devMode = false)
+        public static void Start()
         {
             var culture = CultureInfo.CreateSpecificCulture("tr-TR");
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = culture;
@@ -73,8 +73,7 @@ namespace FenviLin.Tests
                 string ini = Path.Combine(IniFolder, "Ralvaro E-Ticaret.ini");
                 File.WriteAllText(ini, "[Genel]\n" + section + "FirmaNo=1\nVeritabaniAdi=" + Db + "\nYil=2026\nLisansNo=0\nKonum=0\n[Firma]\n" + section + "[Resimler]\n" + section);
 
-                var args = devMode ? new[] { "-dev", "-ini", ini } : new[] { "-ini", ini };
-                Call("GetIniAndSetDefaultSettings", new object[] { args });
+                Call("GetIniAndSetDefaultSettings", new object[] { new[] { "-ini", ini } });
                 Call("LogSetter");
                 Call("ConfigureServices");
                 Program.ApplicationVersion = Application.ProductVersion + "-v51";
