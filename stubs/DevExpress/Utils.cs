@@ -61,10 +61,12 @@ namespace DevExpress.Data
             return Convert.ChangeType(value, t, CultureInfo.CurrentCulture);
         }
 
-        /// <summary>Equal values, or numbers/enums of equal numeric value (a lookup bound to an enum shows an int value too).</summary>
+        /// <summary>Equal values, or numbers/enums of equal numeric value (a lookup bound to an enum shows an int value too),
+        /// or a number and its text (a text field looked up by a numeric key).</summary>
         public static bool Same(object a, object b)
         {
             if (Equals(a, b)) return true;
+            if (a is string && IsNumber(b) || b is string && IsNumber(a)) return Convert.ToString(a, CultureInfo.InvariantCulture) == Convert.ToString(b, CultureInfo.InvariantCulture);
             return IsNumber(a) && IsNumber(b) && Convert.ToDecimal(a) == Convert.ToDecimal(b);
         }
 
