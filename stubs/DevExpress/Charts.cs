@@ -169,14 +169,14 @@ namespace DevExpress.XtraCharts
             {
                 var sheet = book.Worksheets.Add("Chart");
                 int row = 1;
-                foreach (var title in Titles) sheet.Cell(row++, 1).Value = title.Text;
+                foreach (var title in Titles) sheet.Cell(row++, 1).SetValue(title.Text);
                 foreach (var series in Series)
                 {
-                    sheet.Cell(row, 1).Value = series.ArgumentDataMember;
-                    sheet.Cell(row++, 2).Value = series.ValueDataMembers.FirstOrDefault();
+                    sheet.Cell(row, 1).SetValue(series.ArgumentDataMember);
+                    sheet.Cell(row++, 2).SetValue(series.ValueDataMembers.FirstOrDefault());
                     foreach (var point in series.Points())
                     {
-                        sheet.Cell(row, 1).Value = point.Key;
+                        sheet.Cell(row, 1).SetValue(point.Key);
                         sheet.Cell(row++, 2).Value = point.Value;
                     }
                     row++;

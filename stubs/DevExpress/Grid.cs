@@ -738,7 +738,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void GridCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (RowCellStyle == null || e.RowIndex < 0 || e.RowIndex >= rows.Count || !(grid.Columns[e.ColumnIndex].Tag is GridColumn)) return;
+            if (e.RowIndex < 0 || e.RowIndex >= rows.Count || !(grid.Columns[e.ColumnIndex].Tag is GridColumn column)) return;
+            // Shows the row's current value, as DevExpress reads the bound object at paint time.
+            var cell = grid[e.ColumnIndex, e.RowIndex];
+            e.Value = CellValue(rows[e.RowIndex], column);
+            if (!syncing && !cell.IsInEditMode && !Equals(cell.Value, e.Value)) ShowRow(e.RowIndex);
+            if (RowCellStyle == null) return;
             var args = new RowCellStyleEventArgs(e.RowIndex);
             RowCellStyle(this, args);
             if (!args.Appearance.BackColor.IsEmpty) e.CellStyle.BackColor = args.Appearance.BackColor;

@@ -63,7 +63,7 @@ namespace Common.General
                 var sheet = book.Worksheets.Add(sheetTitle);
                 for (int c = 0; c < columns.Count; c++)
                 {
-                    sheet.Cell(1, c + 1).Value = string.IsNullOrEmpty(columns[c].Caption) ? columns[c].FieldName : columns[c].Caption;
+                    sheet.Cell(1, c + 1).SetValue(string.IsNullOrEmpty(columns[c].Caption) ? columns[c].FieldName : columns[c].Caption);
                 }
                 for (int r = 0; r < view.RowCount; r++)
                 {
@@ -72,7 +72,7 @@ namespace Common.General
                         var value = view.GetRowCellValue(r, columns[c]);
                         if (value != null)
                         {
-                            sheet.Cell(r + 2, c + 1).Value = value is Enum ? value.ToString() : value;
+                            sheet.Cell(r + 2, c + 1).SetValue(value is Enum ? value.ToString() : value);
                         }
                     }
                 }
