@@ -22,44 +22,9 @@ namespace FenviLin.Tests
     public class OrdersTests
     {
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
-        static System.Windows.Forms.Timer closer;
-        static Action<frmStocks> onStocks;
-
-        /// <summary>
-        /// Mono's Yes button has DialogResult None, so TestEnv's closer would answer questions with OK (= No);
-        /// this one reads the box's buttons instead, and closes a frmStocks dialog after running onStocks on it.
-        /// </summary>
-        static void AnswerDialogs()
-        {
-            (typeof(TestEnv).GetField("dialogCloser", Any).GetValue(null) as System.Windows.Forms.Timer)?.Stop();
-            if (closer != null)
-                return;
-            closer = new System.Windows.Forms.Timer { Interval = 100 };
-            closer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    if (form is frmStocks stocks && onStocks != null)
-                    {
-                        var act = onStocks;
-                        onStocks = null;
-                        act(stocks);
-                        stocks.Close();
-                    }
-                    else if (form.GetType().FullName.Contains("MessageBox"))
-                    {
-                        TestEnv.Dialogs.Add(form.Text + ": " + TestEnv.Get<string>(form, "msgbox_text"));
-                        form.DialogResult = TestEnv.Get<MessageBoxButtons>(form, "msgbox_buttons") == MessageBoxButtons.YesNo ? TestEnv.Answer : DialogResult.OK;
-                    }
-                }
-            };
-            closer.Start();
-        }
-
         static frmOrders Open(string negativeStock = "0", string sql = "SELECT 1")
         {
             TestEnv.Start();
-            AnswerDialogs();
             TestEnv.Sql(File.ReadAllText(Path.Combine(TestEnv.Repo, "stubs", "erp-sample.sql")));
             TestEnv.Sql(sql);
             TestEnv.Sql("UPDATE \"ORT_FIRMATANIM\" SET eticaret_ayarlar = @p0", "{\"Theme\":\"Basic\",\"NegativeStock\":" + negativeStock + "}");
@@ -357,7 +322,7 @@ namespace FenviLin.Tests
             Assert.All(Rows(form), o => Assert.Equal("Eşleştirme Yapılmamış", o.Stok_Durumu));
 
             int shown = 0;
-            onStocks = stocks =>
+            TestEnv.OnModal = stocks =>
             {
                 shown = TestEnv.Get<GridView>(stocks, "gridViewStock").RowCount;
                 Map(2, "STK-001", 10);
@@ -368,13 +333,13 @@ namespace FenviLin.Tests
             Assert.Equal(new decimal?[] { 10, 10 }, Order(form, "N112612001").Rows.Select(r => r.Kdv_Orani));
 
             Map(2, null, 0);
-            onStocks = stocks => shown = TestEnv.Get<GridView>(stocks, "gridViewStock").RowCount;
+            TestEnv.OnModal = stocks => shown = TestEnv.Get<GridView>(stocks, "gridViewStock").RowCount;
             Menu(form, "gridMenuStocks");
             Assert.Equal(4, shown);
 
             Click(form, "butGetOrders");
             string code = null;
-            onStocks = stocks =>
+            TestEnv.OnModal = stocks =>
             {
                 var view = TestEnv.Get<GridView>(stocks, "gridViewStock");
                 shown = view.RowCount;

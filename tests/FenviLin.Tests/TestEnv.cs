@@ -28,6 +28,7 @@ namespace FenviLin.Tests
         public static readonly string Store = Path.Combine(Root, "store");
         public static readonly List<string> Dialogs = new List<string>();
         public static DialogResult Answer = DialogResult.Yes;
+        public static Action<Form> OnModal;
         const string Server = "Host=127.0.0.1;Port=5432;Username=postgres;Password=postgres;";
         static bool started;
         static System.Windows.Forms.Timer dialogCloser;
@@ -49,6 +50,7 @@ namespace FenviLin.Tests
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Dialogs.Clear();
             Answer = DialogResult.Yes;
+            OnModal = null;
 
             if (Directory.Exists(Store))
                 Directory.Delete(Store, true);
@@ -129,17 +131,26 @@ namespace FenviLin.Tests
             }
         }
 
-        /// <summary>Answers every modal message box with <see cref="Answer"/> and records its text.</summary>
+        /// <summary>
+        /// Answers every modal message box (a Yes/No question with <see cref="Answer"/>) and records
+        /// its text; hands the next other modal form to <see cref="OnModal"/>, then closes it.
+        /// </summary>
         static void CloseDialogs()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
             {
-                if (form.Modal && form.GetType().FullName.Contains("MessageBox"))
+                if (form.GetType().FullName.Contains("MessageBox"))
                 {
-                    var text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form);
-                    Dialogs.Add(form.Text + ": " + text);
-                    bool question = form.Controls.OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes);
-                    form.DialogResult = question ? Answer : DialogResult.OK;
+                    Dialogs.Add(form.Text + ": " + Get<string>(form, "msgbox_text"));
+                    form.DialogResult = Get<MessageBoxButtons>(form, "msgbox_buttons") == MessageBoxButtons.YesNo ? Answer : DialogResult.OK;
+                }
+                else if (OnModal != null)
+                {
+                    var act = OnModal;
+                    OnModal = null;
+                    act(form);
+                    if (!form.IsDisposed)
+                        form.Close();
                 }
             }
         }
