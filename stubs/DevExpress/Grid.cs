@@ -612,7 +612,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.Columns.Clear();
             shownType = ListHelper.ItemType(DataSource);
             if (CheckSelect) grid.Columns.Add(new DataGridViewCheckBoxColumn { Width = 24, HeaderText = "", SortMode = DataGridViewColumnSortMode.NotSortable });
-            foreach (var c in Columns)
+            // Added in VisibleIndex order: Mono's DataGridView does not reorder reliably through DisplayIndex.
+            foreach (var c in Columns.OrderBy(c => c.Visible ? c.visibleIndex : int.MaxValue))
             {
                 var p = props[c.FieldName];
                 var type = p == null ? null : Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
@@ -704,7 +705,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void GridCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (syncing || e.RowIndex < 0 || grid.Rows[e.RowIndex].IsNewRow) return;
+            if (syncing || e.RowIndex < 0) return;
+            if (grid.Rows[e.RowIndex].IsNewRow)
+            {
+                // Mono puts the value typed into the new row in its cell only once the row is committed, after this event.
+                grid.BeginInvoke(new Action(() => { if (e.RowIndex < grid.Rows.Count && !grid.Rows[e.RowIndex].IsNewRow) GridCellValueChanged(sender, e); }));
+                return;
+            }
             var value = grid[e.ColumnIndex, e.RowIndex].Value;
             if (!(grid.Columns[e.ColumnIndex].Tag is GridColumn column))
             {

@@ -27,7 +27,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.Trendyol.Class
         /// <summary>The account's addresses as one response entry; empty when the account has none.</summary>
         public List<TrendyolAddresses> GetAddress()
         {
-            var addresses = ListOf<GeneralAddress>(Read(), "addresses");
+            var addresses = ListOf<GeneralAddress>(ReadOrNull() ?? new JObject(), "addresses");
             return addresses.Any() ? new List<TrendyolAddresses> { new TrendyolAddresses { SupplierAddresses = addresses } } : new List<TrendyolAddresses>();
         }
     }
@@ -48,7 +48,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.N11.Class
 
         public Task<List<GeneralOrder>> GetDataAsync(DateTime start, DateTime end, string p3, string p4) => OrdersAsync(start, end);
 
-        public List<GeneralShipment> GetShipments() => ListOf<GeneralShipment>(Read(), "shipments");
+        public List<GeneralShipment> GetShipments() => ReadOrNull() is JObject store ? ListOf<GeneralShipment>(store, "shipments") : null;
     }
 }
 
@@ -80,7 +80,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.GittiGidiyor.Class
 
         public Task<List<GeneralOrder>> GetDataAsync(DateTime start, DateTime end, string p3, string p4) => OrdersAsync(start, end);
 
-        public List<userShippingCompanyType> GetShipment() => ListOf<userShippingCompanyType>(Read(), "shipments");
+        public List<userShippingCompanyType> GetShipment() => ListOf<userShippingCompanyType>(ReadOrNull() ?? new JObject(), "shipments");
     }
 }
 
@@ -128,7 +128,7 @@ namespace Ralvaro.Core.Modules.Marketplaces.Tsoft.Class
 
         public Task<List<GeneralOrder>> GetDataAsync(DateTime start, DateTime end, string p3, string p4) => OrdersAsync(start, end);
 
-        public string getToken() => (string)Read()["token"];
+        public string getToken() => (string)ReadOrNull()?["token"];
     }
 }
 

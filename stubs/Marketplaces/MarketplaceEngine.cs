@@ -68,6 +68,19 @@ namespace Ralvaro.Core.Modules.Marketplaces
             return store;
         }
 
+        /// <summary>Read for the credential checks the settings form makes: a rejected login answers no data (null).</summary>
+        protected JObject ReadOrNull()
+        {
+            try
+            {
+                return Read();
+            }
+            catch (UnauthorizedAccessException)
+            {
+                return null;
+            }
+        }
+
         protected void Write(JObject store)
         {
             File.WriteAllText(StorePath, store.ToString());

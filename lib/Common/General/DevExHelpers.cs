@@ -96,13 +96,13 @@ namespace Common.General
         }
 
         /// <summary>
-        /// Binds the enum's values to the lookup (columns Value and Description, EditValue = Value) and selects the given one.
+        /// Binds the enum's values (one row per value, so aliases show once) to the lookup (columns Value and Description, EditValue = Value) and selects the given one.
         /// </summary>
         public static void BindEnumToCombobox<T>(LookUpEdit editor, T? selected) where T : struct, Enum
         {
             editor.Properties.ValueMember = "Value";
             editor.Properties.DisplayMember = "Description";
-            editor.Properties.DataSource = Enum.GetValues(typeof(T)).Cast<T>()
+            editor.Properties.DataSource = Enum.GetValues(typeof(T)).Cast<T>().Distinct()
                 .Select(v => new { Value = v, Description = EnumDescriptionMethods.GetEnumDescription(v) }).ToList();
             if (selected.HasValue)
             {
