@@ -97,30 +97,6 @@ namespace FenviLin.Tests
                 ExceptionDispatchInfo.Capture(error).Throw();
         }
 
-        /// <summary>
-        /// Answers the Yes/No box the click raises. TestEnv's closer answers Mono's boxes with OK (Mono's Yes button
-        /// carries no DialogResult), so it is paused meanwhile.
-        /// </summary>
-        static void Answer(DialogResult answer, Action click)
-        {
-            var closer = (Timer)typeof(TestEnv).GetField("dialogCloser", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            closer.Stop();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.GetType().Name == "MessageBoxForm");
-                if (box == null)
-                    return;
-                timer.Stop();
-                TestEnv.Dialogs.Add(box.Text + ": " + TestEnv.Get<string>(box, "msgbox_text"));
-                box.DialogResult = answer;
-            };
-            timer.Start();
-            click();
-            timer.Dispose();
-            closer.Start();
-        }
-
         /// <summary>Types into a parameter grid cell as a user does: pick the cell, edit, leave.</summary>
         static void Type(DataGridView grid, int row, string header, string text)
         {
@@ -320,7 +296,8 @@ namespace FenviLin.Tests
             foreach (var answer in new[] { DialogResult.No, DialogResult.Yes })
             {
                 cells.CurrentCell = cells[cells.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, 1];
-                Answer(answer, () => Click(list, "butDelete"));
+                TestEnv.Answer = answer;
+                Click(list, "butDelete");
                 TestEnv.Pump(() => list.Get<GridControl>("gridSettings").DataSource != null);
             }
 
