@@ -140,20 +140,17 @@ namespace Ralvaro.Core.Modules.Helpers
         public Task<bool> SendStockAsync(STK_ETICGONDERIM header, List<STK_ETICVARYANT> variants, STK_STOKKART stock)
         {
             JObject store = Read();
-            if (header == null)
-                throw new InvalidOperationException($"{Name} API: ürünün kategori/marka kaydı yok, önce kaydedin. / {Name} API: the product has no category/brand record; save it first.");
-
             var product = JObject.FromObject(new
             {
                 stock.stokkod,
                 stock.stokadi,
                 stock.barkod1,
-                header.kategori,
-                header.marka,
-                header.miktar,
-                header.listefiyat,
-                header.satisfiyat,
-                header.aciklama,
+                header?.kategori,
+                header?.marka,
+                header?.miktar,
+                header?.listefiyat,
+                header?.satisfiyat,
+                header?.aciklama,
                 variants = variants.Select(s => new { s.Barkod, s.VaryantKodu, s.Renk, s.Beden, s.Miktar, s.Fiyat, s.ResimLink })
             });
             var products = store["products"] as JArray ?? new JArray();
