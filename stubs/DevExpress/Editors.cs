@@ -23,6 +23,9 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         public ImageOptions IconOptions { get; } = new ImageOptions();
+
+        /// <summary>Only held: the forms keep their designed sizes (Mono's fonts would scale them up).</summary>
+        public new AutoScaleMode AutoScaleMode { get; set; }
     }
 
     public class SimpleButton : Button
