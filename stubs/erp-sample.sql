@@ -83,3 +83,7 @@ FROM (VALUES
     (7, 'CicekSepeti'), (8, 'HepsiBurada'), (9, 'WooCommerce'), (10, 'PTTAvm'), (11, 'OpenCart'), (12, 'Entegra'),
     (13, 'Agesoft'), (14, 'Shopify'), (15, 'OmniTicaret'), (16, 'Ikas'), (18, 'TrendyolGo')) AS v (no, ad)
 ORDER BY v.no;
+
+-- Returns the ERP has already turned into return invoices (the claims screen's Aktarım Durumu, Fatura No / Seri); TY2612038 has none yet.
+INSERT INTO "STK_ETICSTKIADE" ("siparis_no", "cariadres", "fatura_no", "seri_no") VALUES
+    ('TY2612001', '1001', 'IA000101', 'IA'), ('TX2612001', '1002', 'IA000102', 'IA'), ('CS2612001', '1003', 'IA000103', 'IA');

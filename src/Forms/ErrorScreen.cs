@@ -6,11 +6,11 @@ using System.IO;
 namespace FenviLin.Forms
 {
     /// <summary>
-    /// Hataları log dosyasına yazar, istenirse kullanıcıya gösterir.
+    /// Hataları log dosyasına yazar ve kullanıcıya gösterir (iki bağımsız değişkenli çağrılar da).
     /// </summary>
     public static class ErrorScreen
     {
-        public static void ExceptionHandler(Exception ex, string source, bool showMessage = false)
+        public static void ExceptionHandler(Exception ex, string source, bool showMessage = true)
         {
             try
             {

@@ -275,7 +275,7 @@ namespace DevExpress.XtraEditors
             Controls.Add(button);
             button.Click += (s, e) => ShowPopup();
             Inner.Click += (s, e) => ShowPopup();
-            host = new ToolStripControlHost(list) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
+            host = new ToolStripControlHost(list) { ControlAlign = ContentAlignment.TopLeft, AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
             dropDown.Items.Add(host);
             list.ItemCheck += (s, e) =>
             {

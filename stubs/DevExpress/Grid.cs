@@ -688,7 +688,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var row = GetRow(handle);
             if (moveCell && handle >= 0 && grid.IsHandleCreated)
             {
-                var first = grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+                var first = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible); // Mono's GetFirstColumn(Visible) answers null
                 if (first != null)
                 {
                     syncing = true;
