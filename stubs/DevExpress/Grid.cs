@@ -563,9 +563,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             grid.CurrentCellChanged += (s, e) =>
             {
-                if (syncing) return;
                 var cell = grid.CurrentCell;
-                SetFocused(cell == null ? InvalidRowHandle : cell.RowIndex < rows.Count ? cell.RowIndex : NewItemRowHandle, false);
+                if (syncing || cell == null) return; // a hidden column or a rebuild keeps the focused row
+                SetFocused(cell.RowIndex < rows.Count ? cell.RowIndex : NewItemRowHandle, false);
             };
             grid.UserDeletingRow += (s, e) =>
             {

@@ -22,42 +22,10 @@ namespace FenviLin.Tests
     public class ClaimsTests
     {
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
-        static System.Windows.Forms.Timer closer;
-        static Action<frmStocks> onStocks;
-
-        /// <summary>Answers message boxes by their buttons (Mono's Yes button has no DialogResult) and closes frmStocks after onStocks.</summary>
-        static void AnswerDialogs()
-        {
-            (typeof(TestEnv).GetField("dialogCloser", Any).GetValue(null) as System.Windows.Forms.Timer)?.Stop();
-            if (closer != null)
-                return;
-            closer = new System.Windows.Forms.Timer { Interval = 100 };
-            closer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.DialogResult == DialogResult.None).ToList())
-                {
-                    if (form is frmStocks stocks && onStocks != null)
-                    {
-                        var act = onStocks;
-                        onStocks = null;
-                        act(stocks);
-                        stocks.Close();
-                    }
-                    else if (form.GetType().FullName.Contains("MessageBox"))
-                    {
-                        TestEnv.Dialogs.Add(form.Text + ": " + TestEnv.Get<string>(form, "msgbox_text"));
-                        form.DialogResult = TestEnv.Get<MessageBoxButtons>(form, "msgbox_buttons") == MessageBoxButtons.YesNo ? TestEnv.Answer : DialogResult.OK;
-                    }
-                }
-            };
-            closer.Start();
-        }
-
         /// <summary>The sample ERP, with the given product codes mapped to STK-001 and frmClaims shown; the named connections ticked and fetched.</summary>
         static frmClaims Open(string[] fetch, params string[] mapped)
         {
             TestEnv.Start();
-            AnswerDialogs();
             TestEnv.Sql(File.ReadAllText(Path.Combine(TestEnv.Repo, "stubs", "erp-sample.sql")));
             foreach (var code in mapped)
                 TestEnv.Sql("INSERT INTO \"STK_ETICSTKES\" (konum, \"IOdurum\", kayitdamga, \"IDpazaryeri\", stokkod, \"Es_stokkod\", \"Es_stokadi\") "
@@ -274,9 +242,9 @@ namespace FenviLin.Tests
             grid.CurrentCell = grid.Rows[2].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
 
             var seen = new List<frmStocks>();
-            onStocks = stocks =>
+            TestEnv.OnModal = stocks =>
             {
-                seen.Add(stocks);
+                seen.Add((frmStocks)stocks);
                 TestEnv.Sql("UPDATE \"STK_ETICSTKES\" SET \"Es_stokkod\" = 'STK-001', \"Es_stokadi\" = 'Pamuklu Tişört Beyaz'");
             };
             Field<SimpleButton>(form, "butStocks").PerformClick();
@@ -286,7 +254,7 @@ namespace FenviLin.Tests
             Assert.Equal(2, grid.CurrentCell.RowIndex);
             Assert.Same(Rows(form)[2].Rows, Field<GridControl>(form, "gridRows").DataSource);
 
-            onStocks = seen.Add;
+            TestEnv.OnModal = stocks => seen.Add((frmStocks)stocks);
             Menu(form, "Stok Listesi");
             Assert.Equal(2, seen.Count);
             form.Close();
@@ -297,7 +265,7 @@ namespace FenviLin.Tests
         {
             var form = Open(new[] { "Ticimax" });
             frmStocks seen = null;
-            onStocks = stocks => seen = stocks;
+            TestEnv.OnModal = stocks => seen = (frmStocks)stocks;
             var lines = Field<GridView>(form, "gridRowsView");
             TestEnv.Invoke(form, "gridRowsView_RowClick", lines, new RowClickEventArgs(MouseButtons.Left, 1, 0, 0));
             TestEnv.Settle(300);
