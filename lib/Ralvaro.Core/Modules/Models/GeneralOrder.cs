@@ -100,22 +100,10 @@ namespace Ralvaro.Core.Modules.Models
         public decimal? Kdv18 { get; set; }
         public List<ClaimRows> Rows { get; set; } = new List<ClaimRows>();
 
-        /// <summary>One returned line.</summary>
-        public class ClaimRows
+        /// <summary>One returned line: an order line with its return reason.</summary>
+        public class ClaimRows : GeneralOrder.OrderRows
         {
-            public string Stok_Kod { get; set; }
-            public string Stok_Adi { get; set; }
-            public string RalvaroStokKod { get; set; }
-            public string RalvaroStokAdi { get; set; }
-            public string Barkod { get; set; }
-            public string Depo { get; set; }
             public string Iade_Nedeni { get; set; }
-            public int Miktar { get; set; }
-            public decimal? Kdv_Orani { get; set; }
-            public decimal? Fiyat { get; set; }
-            public decimal? Indirim_Tutari { get; set; }
-            public decimal? Brut_Tutar { get; set; }
-            public decimal? Tutar { get; set; }
         }
     }
 }
