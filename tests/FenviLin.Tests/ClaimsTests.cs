@@ -242,20 +242,18 @@ namespace FenviLin.Tests
             grid.CurrentCell = grid.Rows[2].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
 
             var seen = new List<frmStocks>();
-            TestEnv.OnModal = stocks =>
+            TestEnv.Modal<frmStocks>(() => TestEnv.Click(form, "butStocks"), stocks =>
             {
-                seen.Add((frmStocks)stocks);
+                seen.Add(stocks);
                 TestEnv.Sql("UPDATE \"STK_ETICSTKES\" SET \"Es_stokkod\" = 'STK-001', \"Es_stokadi\" = 'Pamuklu Tişört Beyaz'");
-            };
-            Field<SimpleButton>(form, "butStocks").PerformClick();
+            });
             Assert.Equal(StockMode.Tum, TestEnv.Get<StockMode>(seen.Single(), "sMode"));
             Assert.All(Rows(form), c => Assert.Equal("Eşleştirildi", c.Stok_Durumu));
             Assert.Equal("STK-001", Rows(form)[2].Rows[0].RalvaroStokKod);
             Assert.Equal(2, grid.CurrentCell.RowIndex);
             Assert.Same(Rows(form)[2].Rows, Field<GridControl>(form, "gridRows").DataSource);
 
-            TestEnv.OnModal = stocks => seen.Add((frmStocks)stocks);
-            Menu(form, "Stok Listesi");
+            TestEnv.Modal<frmStocks>(() => Menu(form, "Stok Listesi"), seen.Add);
             Assert.Equal(2, seen.Count);
             form.Close();
         }
@@ -265,12 +263,9 @@ namespace FenviLin.Tests
         {
             var form = Open(new[] { "Ticimax" });
             frmStocks seen = null;
-            TestEnv.OnModal = stocks => seen = (frmStocks)stocks;
             var lines = Field<GridView>(form, "gridRowsView");
-            TestEnv.Invoke(form, "gridRowsView_RowClick", lines, new RowClickEventArgs(MouseButtons.Left, 1, 0, 0));
-            TestEnv.Settle(300);
-            Assert.Null(seen);
-            TestEnv.Invoke(form, "gridRowsView_RowClick", lines, new RowClickEventArgs(MouseButtons.Left, 2, 0, 0));
+            Assert.Throws<TimeoutException>(() => TestEnv.Modal<frmStocks>(() => TestEnv.Invoke(form, "gridRowsView_RowClick", lines, new RowClickEventArgs(MouseButtons.Left, 1, 0, 0)), stocks => { }, 300));
+            TestEnv.Modal<frmStocks>(() => TestEnv.Invoke(form, "gridRowsView_RowClick", lines, new RowClickEventArgs(MouseButtons.Left, 2, 0, 0)), stocks => seen = stocks);
             Assert.Equal(StockMode.Secilen, TestEnv.Get<StockMode>(seen, "sMode"));
             Assert.Equal("TX-1001", seen.SelectedGridStock.stockCode);
             form.Close();

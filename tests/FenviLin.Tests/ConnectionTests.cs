@@ -11,7 +11,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -55,8 +54,6 @@ namespace FenviLin.Tests
             return form;
         }
 
-        static void Click(Form form, string button) => form.Get<SimpleButton>(button).PerformClick();
-
         static DataGridView Cells(Form form, string grid) => form.Get<GridControl>(grid).Controls[0].Controls.OfType<DataGridView>().Single();
 
         static void Fill(frmSettingsInfoV2 form, Marketplace market, string key)
@@ -67,34 +64,6 @@ namespace FenviLin.Tests
             form.Get<TextEdit>("txtApiSecret").Text = market + "-secret";
             form.Get<TextEdit>("txtRoleName").Text = market == Marketplace.Ticimax ? "https://ticimax.example" : market + "-role";
             form.Get<TextEdit>("txtRolePass").Text = market + "-pass";
-        }
-
-        /// <summary>Opens a modal form with open() and runs the script on it once it is up; failures come back to the test.</summary>
-        static void Drive<T>(Action open, Action<T> script) where T : Form
-        {
-            Exception error = null;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (!(f is frmSettingsInfoV2) || f.Text.EndsWith(")")));
-                if (form == null)
-                    return;
-                timer.Stop();
-                try
-                {
-                    script(form);
-                }
-                catch (Exception ex)
-                {
-                    error = ex;
-                    form.Close();
-                }
-            };
-            timer.Start();
-            open();
-            timer.Dispose();
-            if (error != null)
-                ExceptionDispatchInfo.Capture(error).Throw();
         }
 
         /// <summary>Types into a parameter grid cell as a user does: pick the cell, edit, leave.</summary>
@@ -129,8 +98,9 @@ namespace FenviLin.Tests
             AccountPlanAndWarehouses();
             var list = ShowList();
 
-            Drive<frmSettingsInfoV2>(() => Click(list, "butNew"), f =>
+            TestEnv.Modal<frmSettingsInfoV2>(() => TestEnv.Click(list, "butNew"), f =>
             {
+                TestEnv.Pump(() => f.Text.EndsWith(")"));
                 Assert.EndsWith("(Yeni)", f.Text);
                 Assert.Null(f.Get<ImageComboBoxEdit>("cbMarketplace").EditValue);
                 Assert.False(f.Get<NavigationFrame>("navFrame").Visible);
@@ -142,7 +112,7 @@ namespace FenviLin.Tests
                 Assert.Equal("Supplier ID", f.Get<LayoutControlItem>("lyRoleName").Text);
                 Assert.False(f.Get<LayoutControlItem>("lyRolePass").Visible);
                 Assert.False(f.Get<SimpleButton>("butApprove").Visible);
-                Click(f, "butCheckAPI");
+                TestEnv.Click(f, "butCheckAPI");
                 TestEnv.Pump(() => f.Get<SimpleButton>("butApprove").Visible);
                 Assert.True(f.Get<AccordionControlElement>("accTrendyol").Visible);
 
@@ -152,7 +122,7 @@ namespace FenviLin.Tests
                 Assert.Equal(new[] { "120.01" }, ((List<planKodDTO>)f.Get<LookUpEdit>("cbCurrentGroup").Properties.DataSource).Select(p => p.plankod));
                 f.Get<LookUpEdit>("cbCurrentGroup").EditValue = "120.01";
                 f.Get<LookUpEdit>("cbStorageName").EditValue = 102;
-                Click(f, "butApprove");
+                TestEnv.Click(f, "butApprove");
             });
 
             Assert.Contains(TestEnv.Dialogs, d => d.Contains("Kayıt başarı ile eklendi."));
@@ -182,7 +152,7 @@ namespace FenviLin.Tests
                 TestEnv.Dialogs.Clear();
                 var f = ShowSettings(0);
                 Fill(f, market, key);
-                Click(f, "butCheckAPI");
+                TestEnv.Click(f, "butCheckAPI");
                 TestEnv.Settle();
 
                 bool right = key != "wrong-key";
@@ -201,7 +171,7 @@ namespace FenviLin.Tests
             Fill(f, Marketplace.HepsiBurada, "");
             f.Get<LookUpEdit>("cbCurrentCode").EditValue = "120.01.001";
 
-            Click(f, "butApprove");
+            TestEnv.Click(f, "butApprove");
 
             Assert.Equal("Bu alan boş bırakılamaz.", f.Get<TextEdit>("txtApiKey").ErrorText);
             Assert.Contains(TestEnv.Dialogs, d => d.Contains("Eksik Alan") && d.Contains("Api Key -  Bu alan boş bırakılamaz."));
@@ -222,7 +192,7 @@ namespace FenviLin.Tests
             });
             var f = ShowSettings(1);
 
-            Drive<frmParameters>(() => TestEnv.Invoke(f, "butParameters_Click", null, EventArgs.Empty), p =>
+            TestEnv.Modal<frmParameters>(() => TestEnv.Invoke(f, "butParameters_Click", null, EventArgs.Empty), p =>
             {
                 var cells = Cells(p, "gridParameters");
                 Assert.Equal("Web", p.Get<DevExpress.XtraGrid.Views.Grid.GridView>("gridViewParameters").GetRowCellValue(0, "ParamName"));
@@ -230,11 +200,11 @@ namespace FenviLin.Tests
                 Type(cells, 1, "Parametre Adı", "Mağaza");
                 Type(cells, 1, "Parametre Tipi", "Konum");
                 Type(cells, 1, "Parametre Değeri", "5");
-                Click(p, "butApprove");
+                TestEnv.Click(p, "butApprove");
             });
 
             Assert.Equal(new[] { "Web Cari 120.01.002", "Mağaza Konum 5" }, f.Params.Select(x => x.ParamName + " " + x.ParamType + " " + x.ParamValue));
-            Click(f, "butApprove");
+            TestEnv.Click(f, "butApprove");
             var stored = SettingsCreator.ReadSettingsJson((string)TestEnv.Scalar("SELECT ayarlar FROM \"GNL_BAGLANTILAR\""));
             Assert.Equal(new[] { "Web Cari 120.01.002", "Mağaza Konum 5" }, stored.Parameters.Select(x => x.ParamName + " " + x.ParamType + " " + x.ParamValue));
             Assert.False(f.Visible);
@@ -262,8 +232,9 @@ namespace FenviLin.Tests
             Connection("1", Marketplace.Trendyol, "demo", settings);
             var list = ShowList();
 
-            Drive<frmSettingsInfoV2>(() => Click(list, "butEdit"), f =>
+            TestEnv.Modal<frmSettingsInfoV2>(() => TestEnv.Click(list, "butEdit"), f =>
             {
+                TestEnv.Pump(() => f.Text.EndsWith(")"));
                 Assert.EndsWith("(Düzelt)", f.Text);
                 Assert.Equal(1, f.Get<ImageComboBoxEdit>("cbMarketplace").EditValue);
                 Assert.False(f.Get<ImageComboBoxEdit>("cbMarketplace").Enabled);
@@ -273,9 +244,9 @@ namespace FenviLin.Tests
                 Assert.Equal(DocumentType.Fatura, f.Get<LookUpEdit>("cbDocumentTypes").EditValue);
                 Assert.Equal(TrendyolGroupOrders.Evet, f.Get<LookUpEdit>("cbTrendyolGroupOrderSettings").EditValue);
                 f.Get<LookUpEdit>("cbDocumentTypes").EditValue = DocumentType.Siparis;
-                Click(f, "butCheckAPI");
+                TestEnv.Click(f, "butCheckAPI");
                 TestEnv.Pump(() => f.Get<SimpleButton>("butApprove").Visible);
-                Click(f, "butApprove");
+                TestEnv.Click(f, "butApprove");
             });
 
             Assert.Contains(TestEnv.Dialogs, d => d.Contains("Kayıt başarı ile eklendi."));
@@ -297,7 +268,7 @@ namespace FenviLin.Tests
             {
                 cells.CurrentCell = cells[cells.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, 1];
                 TestEnv.Answer = answer;
-                Click(list, "butDelete");
+                TestEnv.Click(list, "butDelete");
                 TestEnv.Pump(() => list.Get<GridControl>("gridSettings").DataSource != null);
             }
 

@@ -32,8 +32,6 @@ namespace FenviLin.Tests
             return form;
         }
 
-        static void Click(Form form, string button) => TestEnv.Get<SimpleButton>(form, button).PerformClick();
-
         static string Log => File.ReadAllText(Program.LogPath);
 
         /// <summary>The chart's points as "argument value", and its view type.</summary>
@@ -96,14 +94,14 @@ namespace FenviLin.Tests
             TestEnv.Get<ImageComboBoxEdit>(form, "cbTableBox").EditValue = 5;
             var chart = TestEnv.Get<ChartControl>(form, "mainChart");
 
-            Click(form, "butCreateReport");
+            TestEnv.Click(form, "butCreateReport");
             Assert.Equal("Pie: 01.12.2026 100, 02.12.2026 30", Chart(chart));
             Assert.Equal(new DateTime(2026, 12, 1).ToShortDateString() + " - " + new DateTime(2026, 12, 2).ToShortDateString() + " arası sipariş raporu", chart.Titles.Single().Text);
 
             TestEnv.Get<DateEdit>(form, "dtpStartDate").EditValue = new DateTime(2026, 11, 1);
             TestEnv.Get<ImageComboBoxEdit>(form, "cbTableBox").EditValue = 0;
             TestEnv.Get<RadioGroup>(form, "rgGrid").SelectedIndex = 1;
-            Click(form, "butCreateReport");
+            TestEnv.Click(form, "butCreateReport");
             Assert.Equal("Bar: 11.2026 5, 12.2026 130", Chart(chart));
             Assert.Empty(TestEnv.Dialogs);
             form.Close();
@@ -117,13 +115,13 @@ namespace FenviLin.Tests
             var form = Show(new frmDashboard());
             TestEnv.Get<DateEdit>(form, "dtpStartDate").EditValue = new DateTime(2026, 12, 1);
             TestEnv.Get<DateEdit>(form, "dtpEndDate").EditValue = new DateTime(2026, 12, 31);
-            Click(form, "butCreateReport");
+            TestEnv.Click(form, "butCreateReport");
             string name = Path.Combine(TestEnv.IniFolder, "SiparisRapor " + new DateTime(2026, 12, 1).ToShortDateString() + "-" + new DateTime(2026, 12, 31).ToShortDateString());
             File.Delete(name + ".xlsx");
             File.Delete(name + ".pdf");
 
-            Click(form, "butExcel");
-            Click(form, "butPdf");
+            TestEnv.Click(form, "butExcel");
+            TestEnv.Click(form, "butPdf");
 
             using (var book = new XLWorkbook(name + ".xlsx"))
             {
@@ -152,16 +150,16 @@ namespace FenviLin.Tests
             var tabs = TestEnv.Get<XtraTabControl>(form, "tabControlLogViewer");
 
             // An error shown to the user (export of the still empty grid) goes to the log file.
-            Click(form, "butExcel");
+            TestEnv.Click(form, "butExcel");
             Assert.Equal("Hata: $SendToExcel\n\nGrid üzerinde kayıt bulunamadı.", Assert.Single(TestEnv.Dialogs));
             tabs.SelectedTabPage = TestEnv.Get<XtraTabPage>(form, "tabPageTxtLog");
-            Click(form, "butViewLog");
+            TestEnv.Click(form, "butViewLog");
             string memo = TestEnv.Get<MemoEdit>(form, "memoLog").Text.Replace("\r", "");
             Assert.Equal(Log.Replace("\r", ""), memo);
             Assert.Contains("$SendToExcel", memo.Split('\n').Last(l => l.Contains(" $")));
 
             tabs.SelectedTabPage = TestEnv.Get<XtraTabPage>(form, "tabPageDatabaseLog");
-            Click(form, "butViewLog");
+            TestEnv.Click(form, "butViewLog");
             var view = TestEnv.Get<GridView>(form, "gridViewDatabaseLog");
             Assert.Equal(new[] { "birinci", "ikinci", "üçüncü" }, Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, "Baslik")));
             Assert.Single(TestEnv.Dialogs);
@@ -174,7 +172,7 @@ namespace FenviLin.Tests
             TestEnv.Start();
             File.AppendAllText(Program.LogPath, "");
             var form = Show(new frmLogViewer());
-            Click(form, "butOpenFile");
+            TestEnv.Click(form, "butOpenFile");
             Assert.StartsWith("Hata: $OpenFileClick", Assert.Single(TestEnv.Dialogs));
             form.Close();
         }
@@ -187,8 +185,8 @@ namespace FenviLin.Tests
             string file = Path.Combine(TestEnv.IniFolder, "SiparisRapor.xlsx");
             File.Delete(file);
             var form = Show(new frmLogViewer());
-            Click(form, "butViewLog");
-            Click(form, "butExcel");
+            TestEnv.Click(form, "butViewLog");
+            TestEnv.Click(form, "butExcel");
 
             using (var book = new XLWorkbook(file))
             {
@@ -232,7 +230,7 @@ namespace FenviLin.Tests
             TestEnv.Get<ComboBoxEdit>(form, "cbTheme").EditValue = "The Bezier";
             TestEnv.Get<LookUpEdit>(form, "lkNegativeStock").EditValue = Common.General.Enums.NegativeStock.Durdur;
 
-            Click(form, "butApprove");
+            TestEnv.Click(form, "butApprove");
 
             Assert.StartsWith("Kayıt: Kayıt eklendi", Assert.Single(TestEnv.Dialogs));
             Assert.Equal("{\"Theme\":\"The Bezier\",\"NegativeStock\":2}", TestEnv.Scalar("SELECT eticaret_ayarlar FROM \"ORT_FIRMATANIM\""));
@@ -241,7 +239,7 @@ namespace FenviLin.Tests
             var orders = Show(new frmOrders());
             TestEnv.Get<DateEdit>(orders, "dtpStartDate").EditValue = new DateTime(2026, 12, 1);
             TestEnv.Get<DateEdit>(orders, "dtpEndDate").EditValue = new DateTime(2026, 12, 31);
-            Click(orders, "butGetOrders");
+            TestEnv.Click(orders, "butGetOrders");
             var grid = TestEnv.Get<GridControl>(orders, "gridOrders");
             TestEnv.Pump(() => grid.DataSource is List<GeneralOrder> l && l.Count > 0 && l.Any(o => o.Siparis_Durumu == "Eksi Stok"));
             foreach (var order in (List<GeneralOrder>)grid.DataSource)

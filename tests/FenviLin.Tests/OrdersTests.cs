@@ -322,34 +322,31 @@ namespace FenviLin.Tests
             Assert.All(Rows(form), o => Assert.Equal("Eşleştirme Yapılmamış", o.Stok_Durumu));
 
             int shown = 0;
-            TestEnv.OnModal = stocks =>
+            TestEnv.Modal<frmStocks>(() => Click(form, "butStocks"), stocks =>
             {
                 shown = TestEnv.Get<GridView>(stocks, "gridViewStock").RowCount;
                 Map(2, "STK-001", 10);
-            };
-            Click(form, "butStocks");
+            });
             Assert.Equal(4, shown);
             Assert.All(Rows(form), o => Assert.Equal("Eşleştirildi", o.Stok_Durumu));
             Assert.Equal(new decimal?[] { 10, 10 }, Order(form, "N112612001").Rows.Select(r => r.Kdv_Orani));
 
             Map(2, null, 0);
-            TestEnv.OnModal = stocks => shown = TestEnv.Get<GridView>(stocks, "gridViewStock").RowCount;
-            Menu(form, "gridMenuStocks");
+            TestEnv.Modal<frmStocks>(() => Menu(form, "gridMenuStocks"), stocks => shown = TestEnv.Get<GridView>(stocks, "gridViewStock").RowCount);
             Assert.Equal(4, shown);
 
             Click(form, "butGetOrders");
             string code = null;
-            TestEnv.OnModal = stocks =>
+            var grid = Grid(Orders(form));
+            grid.CurrentCell = grid.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            var lines = Grid(Field<GridView>(form, "gridRowsView"));
+            TestEnv.Modal<frmStocks>(() => Raise(lines, "OnCellMouseDoubleClick", new DataGridViewCellMouseEventArgs(0, 1, 5, 5, new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0))), stocks =>
             {
                 var view = TestEnv.Get<GridView>(stocks, "gridViewStock");
                 shown = view.RowCount;
                 code = (string)view.GetRowCellValue(0, "stokkod");
                 TestEnv.Sql("UPDATE \"STK_ETICSTKES\" SET \"Es_stokkod\" = 'STK-003', kdvoran = 20 WHERE stokkod IN ('N11-1003', 'N11-1004')");
-            };
-            var grid = Grid(Orders(form));
-            grid.CurrentCell = grid.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            var lines = Grid(Field<GridView>(form, "gridRowsView"));
-            Raise(lines, "OnCellMouseDoubleClick", new DataGridViewCellMouseEventArgs(0, 1, 5, 5, new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0)));
+            });
             Assert.Equal(1, shown);
             Assert.Equal("N11-1004", code);
             Assert.Equal(new[] { "Eşleştirme Yapılmamış", "Eşleştirildi" }, Rows(form).Select(o => o.Stok_Durumu));

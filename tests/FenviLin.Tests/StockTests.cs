@@ -46,32 +46,6 @@ namespace FenviLin.Tests
 
         static long Count(string sql, params object[] values) => Convert.ToInt64(TestEnv.Scalar("SELECT COUNT(*) FROM " + sql, values));
 
-        /// <summary>Runs the action on the first shown form of type T while its modal loop runs (start it before the click), then closes the form.</summary>
-        static void WhenShown<T>(Action<T> act) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null)
-                    return;
-                timer.Stop();
-                try
-                {
-                    act(form);
-                }
-                catch (Exception ex)
-                {
-                    TestEnv.Dialogs.Add("Test: " + ex.Message);
-                }
-                finally
-                {
-                    form.Close();
-                }
-            };
-            timer.Start();
-        }
-
         static GridView View(Form form, string name) => TestEnv.Get<GridView>(form, name);
 
         static T Shown<T>(T form) where T : Form
@@ -86,8 +60,6 @@ namespace FenviLin.Tests
             var form = new frmStocks(mode) { SelectedGridStock = new stockCodeDTO { stockCode = code } };
             return Shown(form);
         }
-
-        static void Click(Form form, string button) => TestEnv.Get<SimpleButton>(form, button).PerformClick();
 
         static object Cell(GridView view, int row, string field) => view.GetRowCellValue(row, field);
 
@@ -112,9 +84,9 @@ namespace FenviLin.Tests
             Assert.Equal("Trendyol demo", Cell(view, 1, "pazaryeriadi"));
             Assert.Equal("ST-002", Cell(view, 1, "Es_stokkod"));
 
-            Click(form, "butFind");
+            TestEnv.Click(form, "butFind");
             Assert.Equal(new[] { "TY-1001", "TY-1003" }, Enumerable.Range(0, view.RowCount).Select(i => Cell(view, i, "stokkod")));
-            Click(form, "butViewAll");
+            TestEnv.Click(form, "butViewAll");
             Assert.Equal(3, view.RowCount);
             form.Close();
 
@@ -130,24 +102,23 @@ namespace FenviLin.Tests
             Seed();
             var form = ShowStocks(StockMode.Tum);
             var view = View(form, "gridViewStock");
-            Click(form, "butSelectAll");
+            TestEnv.Click(form, "butSelectAll");
             Assert.True(view.IsRowSelected(0) && view.IsRowSelected(2));
-            Click(form, "butDeselectAll");
+            TestEnv.Click(form, "butDeselectAll");
             Assert.False(view.IsRowSelected(0) || view.IsRowSelected(2));
 
-            Click(form, "butFind");
-            Click(form, "butSelectAll");
-            WhenShown<frmRalvaroStocks>(picker =>
+            TestEnv.Click(form, "butFind");
+            TestEnv.Click(form, "butSelectAll");
+            TestEnv.Modal<frmRalvaroStocks>(() => TestEnv.Click(form, "butSelect"), picker =>
             {
                 var stocks = View(picker, "gridViewRalvaroStock");
                 TestEnv.Pump(() => stocks.RowCount == 2);
                 Assert.True(TestEnv.Get<SimpleButton>(picker, "butSelect").Visible);
-                Click(picker, "butSelect");
+                TestEnv.Click(picker, "butSelect");
             });
-            Click(form, "butSelect");
             Assert.Equal(new object[] { "ST-001", "Tişört Beyaz", 20m, 1 }, new[] { "Es_stokkod", "Es_stokadi", "kdvoran", "Edit" }.Select(f => Cell(view, 1, f)));
 
-            Click(form, "butSave");
+            TestEnv.Click(form, "butSave");
             Assert.Equal(new[] { "Kayıt Bilgisi: Kayıt Başarılı\n\nKayıt başarılı bir şekilde eklendi" }, TestEnv.Dialogs);
             Assert.Equal(2L, Count("\"STK_ETICSTKES\" WHERE \"Es_stokkod\" = 'ST-001' AND kdvoran = 20 AND \"Es_stokadi\" = 'Tişört Beyaz' AND editdate IS NOT NULL"));
             Assert.Equal(1L, Count("\"STK_ETICSTKES\" WHERE stokkod = 'TY-1002' AND \"Es_stokkod\" = 'ST-002' AND editdate IS NULL"));
@@ -163,7 +134,7 @@ namespace FenviLin.Tests
             view.SetRowCellValue(0, TestEnv.Get<DevExpress.XtraGrid.Columns.GridColumn>(form, "col_Es_stokkod"), "ST-002");
             Assert.Equal(new object[] { "Kot Pantolon", 10m, 1 }, new[] { "Es_stokadi", "kdvoran", "Edit" }.Select(f => Cell(view, 0, f)));
 
-            Click(form, "butTaxRateChange");
+            TestEnv.Click(form, "butTaxRateChange");
             Assert.Equal(10m, TestEnv.Scalar("SELECT kdvoran FROM \"STK_ETICSTKES\" WHERE stokkod = 'TY-1002'"));
             Assert.Equal(DBNull.Value, TestEnv.Scalar("SELECT kdvoran FROM \"STK_ETICSTKES\" WHERE stokkod = 'TY-1003'"));
             Assert.Contains(TestEnv.Dialogs, d => d.EndsWith("Kayıt başarı ile güncellendi."));
@@ -206,17 +177,16 @@ namespace FenviLin.Tests
             var grid = TestEnv.Get<GridControl>(form, "gridRalvaroStock").Controls[0].Controls.OfType<DataGridView>().Single();
             grid.CurrentCell = grid.Rows[1].Cells[1];
             string[] shown = null;
-            WhenShown<frmStockDetails>(details =>
+            TestEnv.Modal<frmStockDetails>(() => TestEnv.Click(form, "butEdit"), details =>
             {
                 TestEnv.Pump(() => TestEnv.Get<LookUpEdit>(details, "cbMarketplace").Properties.DataSource != null);
                 shown = new[] { "txtStockCode", "txtStockName", "txtStockBarcode", "txtStockVatRate" }.Select(f => TestEnv.Get<TextEdit>(details, f).Text)
                     .Concat(new[] { "gridPrice", "gridQuantity" }.Select(g => ((IList)TestEnv.Get<GridControl>(details, g).DataSource).Count.ToString()))
                     .Concat(((IEnumerable)TestEnv.Get<LookUpEdit>(details, "cbMarketplace").Properties.DataSource).Cast<APIDefinitionsDTO>().Select(a => a.MarketplaceName)).ToArray();
             });
-            Click(form, "butEdit");
             Assert.Equal(new[] { "ST-002", "Kot Pantolon", "869002", "10", "1", "1", "Trendyol", "Entegra" }, shown);
 
-            Click(form, "butEntegra");
+            TestEnv.Click(form, "butEntegra");
             Assert.True(TestEnv.Get<XtraTabPage>(form, "tabPageEntegra").PageVisible);
             main.Close();
         }
@@ -249,7 +219,7 @@ namespace FenviLin.Tests
             TestEnv.Sql("INSERT INTO \"STK_ETICHZRTABLO\" (" + Audit + "\"IDApi\", pazaryeri, deger, aciklama, tip) VALUES (" + AuditValues + "1, 1, 412, 'Marka 412', 1)");
             var form = ShowDetails();
             string caption = null;
-            WhenShown<frmStockPopup>(popup =>
+            TestEnv.Modal<frmStockPopup>(() => TestEnv.Click(form, "butCategoryList"), popup =>
             {
                 TestEnv.Pump(() => popup.Text != "frmStockPopup");
                 caption = popup.Text;
@@ -257,25 +227,23 @@ namespace FenviLin.Tests
                 for (int i = 0; i < 2; i++)
                 {
                     grid.DataSource = null;
-                    Click(popup, "butGetCategories");
+                    TestEnv.Click(popup, "butGetCategories");
                     TestEnv.Pump(() => grid.DataSource != null);
                 }
             });
-            Click(form, "butCategoryList");
             TestEnv.Pump(() => TestEnv.Get<LookUpEdit>(form, "cbCategory").Properties.DataSource is IList list && list.Count == 3);
             Assert.Equal("Kategori Seçimi", caption);
             Assert.Equal(3L, Count("\"STK_ETICHZRTABLO\" WHERE tip = 0 AND pazaryeri = 1 AND \"IDApi\" = 1"));
 
-            WhenShown<frmStockPopup>(popup =>
+            TestEnv.Modal<frmStockPopup>(() => TestEnv.Click(form, "butBrandList"), popup =>
             {
                 TestEnv.Pump(() => popup.Text == "Marka Seçimi");
                 TestEnv.Get<TextEdit>(popup, "txtBrandSearch").Text = "demo";
-                Click(popup, "butBrandSearch");
+                TestEnv.Click(popup, "butBrandSearch");
                 var view = View(popup, "gridViewBrand");
                 TestEnv.Pump(() => view.RowCount == 1);
                 TestEnv.Invoke(popup, "gridViewBrand_RowClick", view, new RowClickEventArgs(MouseButtons.Left, 2, 0, 0));
             });
-            Click(form, "butBrandList");
             TestEnv.Pump(() => TestEnv.Get<LookUpEdit>(form, "cbBrand").Properties.DataSource is IList list && list.Count == 2);
             Assert.Equal(1L, Count("\"STK_ETICHZRTABLO\" WHERE tip = 1 AND pazaryeri = 1 AND deger = 7002 AND aciklama = 'Demo Giyim' AND \"IDApi\" = 1"));
             Assert.Empty(TestEnv.Dialogs);
@@ -289,12 +257,12 @@ namespace FenviLin.Tests
             SeedRecord();
             var api = new GNL_BAGLANTILAR { ID = 2, baglanti_01 = "12", baglanti_02 = "demo", baglanti_03 = "Entegra-key", baglanti_04 = "Entegra-secret", baglanti_05 = "Entegra-role", baglanti_06 = "Entegra-pass" };
             var popup = Shown(new frmStockPopup(Common.General.Enums.StockDetailTypes.Brand, api));
-            Click(popup, "butBrandSearch");
+            TestEnv.Click(popup, "butBrandSearch");
             Assert.False(popup.IsDisposed);
             Assert.Equal(1L, Count("\"STK_ETICHZRTABLO\" WHERE pazaryeri = 12"));
 
             TestEnv.Get<TextEdit>(popup, "txtBrandSearch").Text = "Yerel Marka";
-            Click(popup, "butBrandSearch");
+            TestEnv.Click(popup, "butBrandSearch");
             TestEnv.Pump(() => popup.IsDisposed);
             Assert.Equal(1L, Count("\"STK_ETICHZRTABLO\" WHERE tip = 1 AND pazaryeri = 12 AND deger = 6 AND aciklama = 'Yerel Marka'"));
         }
@@ -313,7 +281,7 @@ namespace FenviLin.Tests
             TestEnv.Get<TextEdit>(form, "txtQuantity").Text = "6";
             TestEnv.Get<CheckEdit>(form, "chcVariant").Checked = true;
             ((BindingList<STK_ETICVARYANT>)View(form, "gridViewVariant").DataSource).Add(new STK_ETICVARYANT { Barkod = "869002-34", VaryantKodu = "V34", Miktar = 6, Fiyat = 129.9m });
-            Click(form, "butSave");
+            TestEnv.Click(form, "butSave");
             TestEnv.Pump(() => form.IsDisposed);
 
             Assert.Equal(1L, Count("\"STK_ETICGONDERIM\" WHERE \"IDStok\" = 2 AND \"IDApi\" = 1 AND pazaryeri = 1 AND kategori = '411' AND marka = '7001' AND listefiyat = 150 AND satisfiyat = 129.9 AND miktar = 6 AND firmnmbr = 1"));
@@ -328,7 +296,7 @@ namespace FenviLin.Tests
             Seed();
             SeedRecord();
             var form = ShowDetails();
-            Click(form, "butIntegration");
+            TestEnv.Click(form, "butIntegration");
             TestEnv.Pump(() => TestEnv.Dialogs.Any());
 
             var product = (JObject)JObject.Parse(File.ReadAllText(Path.Combine(TestEnv.Store, "Trendyol.json")))["products"].Single();
@@ -345,7 +313,7 @@ namespace FenviLin.Tests
             Seed();
             SeedRecord();
             var form = ShowDetails();
-            Click(form, "butDelete");
+            TestEnv.Click(form, "butDelete");
             TestEnv.Pump(() => form.IsDisposed);
             Assert.Equal(0L, Count("\"STK_ETICGONDERIM\""));
             Assert.Equal(0L, Count("\"STK_ETICVARYANT\""));

@@ -28,7 +28,6 @@ namespace FenviLin.Tests
         public static readonly string Store = Path.Combine(Root, "store");
         public static readonly List<string> Dialogs = new List<string>();
         public static DialogResult Answer = DialogResult.Yes;
-        public static Action<Form> OnModal;
         const string Server = "Host=127.0.0.1;Port=5432;Username=postgres;Password=postgres;";
         static bool started;
         static System.Windows.Forms.Timer dialogCloser;
@@ -50,7 +49,6 @@ namespace FenviLin.Tests
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Dialogs.Clear();
             Answer = DialogResult.Yes;
-            OnModal = null;
 
             if (Directory.Exists(Store))
                 Directory.Delete(Store, true);
@@ -132,27 +130,57 @@ namespace FenviLin.Tests
         }
 
         /// <summary>
-        /// Answers every modal message box (a Yes/No question with <see cref="Answer"/>) and records
-        /// its text; hands the next other modal form to <see cref="OnModal"/>, then closes it.
+        /// Answers every modal message box (a Yes/No question with <see cref="Answer"/>) and records its text.
         /// </summary>
         static void CloseDialogs()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().FullName.Contains("MessageBox")).ToList())
             {
-                if (form.GetType().FullName.Contains("MessageBox"))
-                {
-                    Dialogs.Add(form.Text + ": " + Get<string>(form, "msgbox_text"));
-                    form.DialogResult = Get<MessageBoxButtons>(form, "msgbox_buttons") == MessageBoxButtons.YesNo ? Answer : DialogResult.OK;
-                }
-                else if (OnModal != null)
-                {
-                    var act = OnModal;
-                    OnModal = null;
-                    act(form);
-                    if (!form.IsDisposed)
-                        form.Close();
-                }
+                Dialogs.Add(form.Text + ": " + Get<string>(form, "msgbox_text"));
+                form.DialogResult = Get<MessageBoxButtons>(form, "msgbox_buttons") == MessageBoxButtons.YesNo ? Answer : DialogResult.OK;
             }
+        }
+
+        /// <summary>
+        /// Runs open(), which shows a modal form of type T (at once or after an await), and waits
+        /// until the script has run on that form inside its modal loop (from a timer of its own, so
+        /// message boxes are still answered); the form is then closed, and a failure in the script
+        /// comes back to the test. No such form within ms is a TimeoutException.
+        /// </summary>
+        public static void Modal<T>(Action open, Action<T> script, int ms = 20000) where T : Form
+        {
+            Exception error = null;
+            bool ran = false;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                    if (form == null)
+                        return;
+                    timer.Stop();
+                    try
+                    {
+                        script(form);
+                    }
+                    catch (Exception ex)
+                    {
+                        error = ex;
+                    }
+                    form.Close();
+                    ran = true;
+                };
+                timer.Start();
+                open();
+                Pump(() => ran, ms);
+            }
+            if (error != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        public static void Click(Form form, string button)
+        {
+            Get<DevExpress.XtraEditors.SimpleButton>(form, button).PerformClick();
         }
 
         /// <summary>Runs the message loop until the condition holds.</summary>
