@@ -380,10 +380,9 @@ namespace FenviLin.Forms
                     System.Diagnostics.Process.Start(filename);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
-                throw;
+                ErrorScreen.ExceptionHandler(ex, nameof(SendToExcel), true);
             }
         }
 

@@ -500,7 +500,7 @@ namespace FenviLin.Forms
             // A left click in the empty area beside the last column, where no column is hit, opens
             // the column chooser.
             if (args.Button == MouseButtons.Left
-                && info.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.EmptyColumn
+                && info.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.ColumnPanel
                 && info.Column == null)
             {
                 gridOrdersView.ShowCustomization();

@@ -521,8 +521,8 @@ namespace FenviLin.Forms
 
             if (Data is not null)
             {
-                cbCategory.EditValue = Convert.ToInt32(Data.kategori);
-                cbBrand.EditValue = Convert.ToInt32(Data.marka);
+                if (Data.kategori != "") cbCategory.EditValue = Convert.ToInt32(Data.kategori);
+                if (Data.marka != "") cbBrand.EditValue = Convert.ToInt32(Data.marka);
                 txtListPrice.Text = Convert.ToString(Data.listefiyat);
                 txtSalePrice.Text = Convert.ToString(Data.satisfiyat);
                 txtQuantity.Text = Convert.ToString(Data.miktar);

@@ -316,10 +316,17 @@ namespace DevExpress.XtraPrinting
             using (var pdf = new PdfDocument())
             using (var picture = new MemoryStream())
             {
+                // Mono's deflate leaves PDFsharp's streams without their zlib end: the page is written
+                // uncompressed and the picture as a JPEG, which PDFsharp embeds as it is.
+                pdf.Options.CompressContentStreams = false;
                 var page = pdf.AddPage();
                 page.Width = XUnit.FromPoint(Landscape ? 842 : 595);
                 page.Height = XUnit.FromPoint(Landscape ? 595 : 842);
-                document.Save(picture, ImageFormat.Png);
+                using (var quality = new EncoderParameters(1))
+                {
+                    quality.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 100L);
+                    document.Save(picture, ImageCodecInfo.GetImageEncoders().First(c => c.FormatID == ImageFormat.Jpeg.Guid), quality);
+                }
                 picture.Position = 0;
                 using (var g = XGraphics.FromPdfPage(page))
                 using (var image = XImage.FromStream(picture))

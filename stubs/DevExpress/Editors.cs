@@ -34,8 +34,14 @@ namespace DevExpress.XtraEditors
         public ImageOptions ImageOptions { get; } = new ImageOptions();
     }
 
+    /// <summary>Sizes itself to its text, as the DevExpress label does by default.</summary>
     public class LabelControl : Label
     {
+        public LabelControl()
+        {
+            AutoSize = true;
+        }
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageAlignToText ImageAlignToText { get; set; }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
@@ -100,6 +106,13 @@ namespace DevExpress.XtraEditors
         {
             base.OnGotFocus(e);
             Inner.Focus();
+        }
+
+        /// <summary>Mono does not lay out the box of an editor on a page that was hidden when it was made.</summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible) PerformLayout();
         }
     }
 
@@ -216,15 +229,18 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>Data-bound drop-down: EditValue is the ValueMember of the chosen row, boxed as bound.</summary>
+    /// <summary>Data-bound drop-down: EditValue is the ValueMember of the chosen row, boxed as bound.
+    /// Typed text or a row chosen by keyboard is taken on Enter or when the editor is left.</summary>
     public class LookUpEdit : BaseEdit
     {
         List<object> rows = new List<object>();
+        bool edited;
 
         public LookUpEdit() : base(new ComboBox { DropDownStyle = ComboBoxStyle.DropDown })
         {
             Properties = new RepositoryItemLookUpEdit { OwnerEdit = this };
-            Box.KeyPress += (s, e) => e.Handled = !char.IsControl(e.KeyChar);
+            Box.TextChanged += (s, e) => edited |= !syncing;
+            Box.SelectedIndexChanged += (s, e) => edited |= !syncing;
             Box.DropDown += (s, e) =>
             {
                 var args = new CancelEventArgs();
@@ -252,8 +268,34 @@ namespace DevExpress.XtraEditors
             ShowValue();
         }
 
+        protected override void OnLeave(EventArgs e)
+        {
+            Commit();
+            base.OnLeave(e);
+        }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData != Keys.Enter) return base.ProcessDialogKey(keyData);
+            Box.DroppedDown = false;
+            Commit();
+            return base.ProcessDialogKey(keyData);
+        }
+
+        /// <summary>Takes the chosen row, else the row whose display or value text is the typed text; other text is dropped.</summary>
+        void Commit()
+        {
+            if (!edited) return;
+            int i = Box.SelectedIndex;
+            if (i < 0 || i >= rows.Count || Properties.TextOf(rows[i]) != Box.Text)
+                i = rows.FindIndex(r => string.Equals(Properties.TextOf(r), Box.Text, StringComparison.CurrentCultureIgnoreCase) || string.Equals(Convert.ToString(Properties.ValueOf(r)), Box.Text, StringComparison.CurrentCultureIgnoreCase));
+            if (i >= 0) EditValue = Properties.ValueOf(rows[i]);
+            ShowValue();
+        }
+
         protected override void ShowValue()
         {
+            edited = false;
             int i = rows.FindIndex(r => ListHelper.Same(Properties.ValueOf(r), EditValue));
             syncing = true;
             Box.SelectedIndex = i;

@@ -172,7 +172,9 @@ namespace DevExpress.XtraGrid.Views.Base
         internal readonly List<object> rows = new List<object>();
         internal PropertyDescriptorCollection props = PropertyDescriptorCollection.Empty;
         internal Control host;
+        internal bool ownChange;
         List<object> snapshot;
+        IBindingList bound;
 
         protected ColumnView()
         {
@@ -196,6 +198,9 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void Rebind()
         {
             var source = DataSource;
+            if (bound != null) bound.ListChanged -= BoundListChanged;
+            bound = source as IBindingList;
+            if (bound != null) bound.ListChanged += BoundListChanged;
             snapshot = source == null || source is IList ? null : ListHelper.Rows(source);
             props = ListHelper.Props(source);
             if (Columns.Count == 0)
@@ -209,6 +214,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 GridControl.Controls.Add(host);
             }
             RefreshData();
+        }
+
+        /// <summary>Rows added to, removed from or cleared out of a bound binding list show at once, as in DevExpress.</summary>
+        void BoundListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (ownChange || e.ListChangedType >= ListChangedType.ItemChanged) return;
+            if (host != null && host.InvokeRequired) host.BeginInvoke(new Action(RefreshData));
+            else RefreshData();
         }
 
         /// <summary>Reads the bound rows again and re-applies the filters.</summary>
@@ -514,9 +527,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             switch (hit.Type)
             {
                 case DataGridViewHitTestType.ColumnHeader: info.HitTest = GridHitTest.Column; break;
-                case DataGridViewHitTestType.TopLeftHeader: info.HitTest = GridHitTest.ColumnPanel; break;
+                case DataGridViewHitTestType.TopLeftHeader: info.HitTest = GridHitTest.ColumnButton; break;
                 case DataGridViewHitTestType.Cell: info.HitTest = GridHitTest.RowCell; break;
-                default: info.HitTest = grid.ColumnHeadersVisible && point.Y < grid.ColumnHeadersHeight ? GridHitTest.EmptyColumn : GridHitTest.None; break;
+                default: info.HitTest = grid.ColumnHeadersVisible && point.Y < grid.ColumnHeadersHeight ? GridHitTest.ColumnPanel : GridHitTest.None; break;
             }
             return info;
         }
@@ -565,13 +578,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 var cell = grid.CurrentCell;
                 if (syncing || cell == null) return; // a hidden column or a rebuild keeps the focused row
+                CloseEditor();
                 SetFocused(cell.RowIndex < rows.Count ? cell.RowIndex : NewItemRowHandle, false);
             };
             grid.UserDeletingRow += (s, e) =>
             {
                 int i = e.Row.Index;
                 if (i < 0 || i >= rows.Count) return;
+                ownChange = true;
                 (DataSource as IList)?.Remove(rows[i]);
+                ownChange = false;
                 rows.RemoveAt(i);
             };
             grid.DataError += (s, e) => e.ThrowException = false;
@@ -737,10 +753,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         object NewRow()
         {
             var list = (IList)DataSource;
-            if (list is IBindingList binding && binding.AllowNew) return binding.AddNew();
-            var row = Activator.CreateInstance(ListHelper.ItemType(list));
-            list.Add(row);
-            return row;
+            ownChange = true;
+            try
+            {
+                if (list is IBindingList binding && binding.AllowNew) return binding.AddNew();
+                var row = Activator.CreateInstance(ListHelper.ItemType(list));
+                list.Add(row);
+                return row;
+            }
+            finally
+            {
+                ownChange = false;
+            }
         }
 
         void GridCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -798,7 +822,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public enum GridHitTest { None, Column, ColumnPanel, EmptyColumn, RowCell }
+    public enum GridHitTest { None, Column, ColumnButton, ColumnPanel, RowCell }
 
     public class GridHitInfo
     {
@@ -919,7 +943,23 @@ namespace DevExpress.XtraGrid.Views.Tile
         public event TileViewItemClickEventHandler ItemClick;
         public event TileViewItemCustomizeEventHandler ItemCustomize;
 
-        internal override Control CreateHost() => panel = new FlowLayoutPanel { AutoScroll = true };
+        /// <summary>Mono lays the tiles out in one row when a hidden panel is shown again: they are laid out anew and scrolled back to where they were.</summary>
+        internal override Control CreateHost()
+        {
+            panel = new FlowLayoutPanel { AutoScroll = true };
+            var scroll = Point.Empty;
+            panel.Scroll += (s, e) => scroll = new Point(-panel.AutoScrollPosition.X, -panel.AutoScrollPosition.Y);
+            panel.MouseWheel += (s, e) => scroll = new Point(-panel.AutoScrollPosition.X, -panel.AutoScrollPosition.Y);
+            panel.VisibleChanged += (s, e) =>
+            {
+                if (panel.Visible) panel.BeginInvoke(new Action(() =>
+                {
+                    panel.PerformLayout();
+                    panel.AutoScrollPosition = scroll;
+                }));
+            };
+            return panel;
+        }
 
         internal override void ShowRows()
         {

@@ -254,7 +254,7 @@ namespace DevExpress.XtraBars.Navigation
             {
                 var button = new Button
                 {
-                    Text = element.Text, Image = element.ImageOptions.Image, Dock = DockStyle.Top, Height = 40, FlatStyle = FlatStyle.Flat,
+                    Text = element.Text, UseMnemonic = false, Image = element.ImageOptions.Image, Dock = DockStyle.Top, Height = 40, FlatStyle = FlatStyle.Flat,
                     ImageAlign = ContentAlignment.MiddleLeft, TextAlign = ContentAlignment.MiddleLeft, TextImageRelation = TextImageRelation.ImageBeforeText
                 };
                 button.FlatAppearance.BorderSize = 0;
@@ -410,6 +410,7 @@ namespace DevExpress.XtraTab
                 SelectedTab = pendingSelection;
                 pendingSelection = null;
             }
+            if (SelectedTab != null) ((Control)SelectedTab).Visible = true; // Mono leaves the page that takes a removed page's place hidden
         }
 
         Rectangle CloseBox(int index)

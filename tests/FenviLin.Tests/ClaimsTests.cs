@@ -206,13 +206,14 @@ namespace FenviLin.Tests
         }
 
         [Fact]
-        public void ExcelExportWritesTheShownRowsAndVisibleColumnsToTheRelativeWorkbook()
+        public void ExcelExportWritesTheShownRowsAndVisibleColumnsToTheRelativeWorkbookAndShowsWhyItCannotOpenIt()
         {
             var form = Open(Three);
             Field<GridView>(form, "gridOrdersView").Columns["Cari_Adi"].Visible = false;
             File.Delete("SiparisRapor.xlsx");
-            // The workbook is written first; opening it with the desktop's program is not possible under Mono here.
-            Record.Exception(() => Field<SimpleButton>(form, "butExcel").PerformClick());
+            // The workbook is written first; opening it fails under Mono, which is shown, and the form goes on.
+            Field<SimpleButton>(form, "butExcel").PerformClick();
+            Assert.Contains(TestEnv.Dialogs, d => d.StartsWith("Hata: SendToExcel"));
 
             var columns = Claims(form).Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
             using (var book = new XLWorkbook("SiparisRapor.xlsx"))
@@ -227,7 +228,7 @@ namespace FenviLin.Tests
             }
 
             File.Delete("SiparisRapor.xlsx");
-            Record.Exception(() => Menu(form, "Excel'e At"));
+            Menu(form, "Excel'e At");
             Assert.True(File.Exists("SiparisRapor.xlsx"));
             Assert.Equal(2, TestEnv.Dialogs.Count(d => d.Contains("Kayıtlar Excele Aktarılıyor")));
             form.Close();
@@ -315,11 +316,17 @@ namespace FenviLin.Tests
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Text == "Kolonlar");
 
             TestEnv.Invoke(form, "gridOrdersView_Click", Claims(form), new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0));
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Text == "Kolonlar");
+
+            foreach (var column in Claims(form).Columns.Skip(4))
+                column.Visible = false;
+            var last = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Last();
+            TestEnv.Invoke(form, "gridOrdersView_Click", Claims(form), new MouseEventArgs(MouseButtons.Left, 1, grid.GetColumnDisplayRectangle(last.Index, false).Right + 10, 5, 0));
             var chooser = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Kolonlar");
             var list = chooser.Controls.OfType<CheckedListBox>().Single();
             Assert.Equal(Claims(form).Columns.Count, list.Items.Count);
-            list.SetItemChecked(list.Items.IndexOf("Cari Adi"), false);
-            Assert.False(Claims(form).Columns["Cari_Adi"].Visible);
+            list.SetItemChecked(list.Items.IndexOf("Cari Adi"), true);
+            Assert.True(Claims(form).Columns["Cari_Adi"].Visible);
             chooser.Close();
             form.Close();
         }

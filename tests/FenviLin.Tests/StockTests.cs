@@ -291,6 +291,28 @@ namespace FenviLin.Tests
         }
 
         [Fact]
+        public void ARecordSavedWithoutABrandOpensAgainWithItsValues()
+        {
+            Seed();
+            SeedRecord();
+            TestEnv.Sql("DELETE FROM \"STK_ETICGONDERIM\"; DELETE FROM \"STK_ETICVARYANT\"");
+            var form = ShowDetails();
+            TestEnv.Get<LookUpEdit>(form, "cbCategory").EditValue = 411;
+            TestEnv.Get<TextEdit>(form, "txtListPrice").Text = "150";
+            TestEnv.Get<TextEdit>(form, "txtSalePrice").Text = "129,9";
+            TestEnv.Get<TextEdit>(form, "txtQuantity").Text = "6";
+            TestEnv.Click(form, "butSave");
+            TestEnv.Pump(() => form.IsDisposed);
+            Assert.Equal(1L, Count("\"STK_ETICGONDERIM\" WHERE marka = '' AND kategori = '411'"));
+
+            form = ShowDetails();
+            TestEnv.Pump(() => TestEnv.Get<TextEdit>(form, "txtQuantity").Text != "", 5000);
+            Assert.Equal(new[] { "150", "129,9", "6" }, new[] { "txtListPrice", "txtSalePrice", "txtQuantity" }.Select(t => TestEnv.Get<TextEdit>(form, t).Text));
+            Assert.Equal(411, TestEnv.Get<LookUpEdit>(form, "cbCategory").EditValue);
+            form.Close();
+        }
+
+        [Fact]
         public void EntegreSendsTheStockToTheMarketplaceAndLogsIt()
         {
             Seed();
