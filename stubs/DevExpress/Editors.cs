@@ -276,9 +276,11 @@ namespace DevExpress.XtraEditors
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (keyData != Keys.Enter) return base.ProcessDialogKey(keyData);
-            Box.DroppedDown = false;
-            Commit();
+            if (keyData == Keys.Enter)
+            {
+                Box.DroppedDown = false;
+                Commit();
+            }
             return base.ProcessDialogKey(keyData);
         }
 

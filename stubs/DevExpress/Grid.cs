@@ -948,8 +948,9 @@ namespace DevExpress.XtraGrid.Views.Tile
         {
             panel = new FlowLayoutPanel { AutoScroll = true };
             var scroll = Point.Empty;
-            panel.Scroll += (s, e) => scroll = new Point(-panel.AutoScrollPosition.X, -panel.AutoScrollPosition.Y);
-            panel.MouseWheel += (s, e) => scroll = new Point(-panel.AutoScrollPosition.X, -panel.AutoScrollPosition.Y);
+            void KeepScroll() => scroll = new Point(-panel.AutoScrollPosition.X, -panel.AutoScrollPosition.Y);
+            panel.Scroll += (s, e) => KeepScroll();
+            panel.MouseWheel += (s, e) => KeepScroll();
             panel.VisibleChanged += (s, e) =>
             {
                 if (panel.Visible) panel.BeginInvoke(new Action(() =>
