@@ -35,8 +35,8 @@ namespace FenviLin.Class
 
         /// <summary>
         /// Writes the script beside the executable, then copies it into the Winiceberg\Download
-        /// folder on the same drive letter. Returns true on success; any failure comes back as
-        /// AccessViolationException.
+        /// folder on the same drive letter. Returns true on success; any failure comes back as an
+        /// exception holding the original one.
         /// </summary>
         public bool ClaimWriter(List<ClaimOrder> claimLines)
         {
@@ -85,11 +85,11 @@ namespace FenviLin.Class
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any error, including a failure inside script generation, is reported as a
-                // missing folder, and the original exception is dropped.
-                throw new AccessViolationException("Klasör bulunamadı !");
+                // Any error, including a failure inside script generation, is reported under the
+                // folder message and keeps the original exception as InnerException.
+                throw new Exception("Klasör bulunamadı !", ex);
             }
         }
 

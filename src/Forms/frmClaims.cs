@@ -155,15 +155,14 @@ namespace FenviLin.Forms
 
         /// <summary>
         /// Rewrites Aktarim_Durumu, Cari_No and the invoice fields of every checked, visible row
-        /// from the stored return records. Rows from all marketplaces are processed with the
-        /// settings of Sets.
+        /// of the marketplace Sets from the stored return records, with the settings of Sets.
         /// </summary>
         void ClaimController(GNL_BAGLANTILAR Sets)
         {
             CustomSettings cSets;
             if (gridOrdersView.RowCount > 0)
             {
-                List<ClaimOrder> orders = Common.General.eMethods.GetFilteredData<ClaimOrder>(gridOrdersView).Where(s => s.Transfer_Durumu).ToList();
+                List<ClaimOrder> orders = Common.General.eMethods.GetFilteredData<ClaimOrder>(gridOrdersView).Where(s => s.Transfer_Durumu && s.IDApi == Sets.ID).ToList();
                 cSets = SettingsCreator.ReadSettingsJson(Sets.ayarlar);
                 orders.ForEach(s =>
                 {
@@ -305,9 +304,8 @@ namespace FenviLin.Forms
 
                              if (string.IsNullOrEmpty(RowFor.RalvaroStokKod))
                              {
-                                 // A line whose code has no record at all leaves the flag unset.
-                                 // Only a record found without Es_stokkod marks the order
-                                 // unmatched.
+                                 // A line whose code has no record at all, or whose record has
+                                 // no Es_stokkod, marks the order unmatched.
                                  var RecordMatch = Stocks.FirstOrDefault(St => St.stokkod == RowFor.Stok_Kod && St.IDpazaryeri == s.IDApi);
                                  if (RecordMatch != null)
                                  {
@@ -321,6 +319,8 @@ namespace FenviLin.Forms
                                          BulunamayanStok = true;
                                      }
                                  }
+                                 else
+                                     BulunamayanStok = true;
                              }
 
 
@@ -440,7 +440,7 @@ namespace FenviLin.Forms
 
         /// <summary>
         /// Returns true when the transfer must be blocked, not when stocks are fine. An empty grid
-        /// returns false, so the transfer goes ahead, and so does a caught exception.
+        /// returns false, so the transfer goes ahead; a caught exception blocks it.
         /// </summary>
         bool StocksChecker()
         {
@@ -501,7 +501,7 @@ namespace FenviLin.Forms
             {
 
                 ErrorScreen.ExceptionHandler(ex, "$StocksChecker");
-                return false;
+                return true;
             }
         }
 
@@ -577,8 +577,8 @@ namespace FenviLin.Forms
                             // already fetched are visible while the next one downloads.
                             gridOrders.DataSource = Claims.ToList();
                             gridOrdersView.BestFitColumns();
-                            // This runs once per marketplace. Each pass re-evaluates every row
-                            // fetched so far, with the latest marketplace's settings.
+                            // This runs once per marketplace, over that marketplace's rows and
+                            // with its own settings.
                             ClaimController(apiSettings); //Aktarım Durumunu Gerçek Değer ile Güncelliyor.
 
                         }

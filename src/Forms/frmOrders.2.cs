@@ -241,7 +241,7 @@ namespace FenviLin.Forms
                         bool flag2 = item.Transfer_Durumu;
                         // IDApi identifies which marketplace connection the order belongs to. A
                         // value that cannot be converted to Int32 throws, so the method returns
-                        // false.
+                        // true.
                         int index = Convert.ToInt32(item.IDApi);
                         // Settings are read again for every order, even when many orders share a
                         // marketplace. If no connection matches, FirstOrDefault passes null to
@@ -268,9 +268,9 @@ namespace FenviLin.Forms
             catch (Exception exc)
             {
                 ErrorScreen.ExceptionHandler(exc, "$StocksChecker", true);
-                // On any exception the method reports false, the same result as "no unmatched
-                // orders", after showing the error.
-                return false;
+                // On any exception the method reports true after showing the error, so nothing
+                // is transferred.
+                return true;
             }
         }
     }

@@ -39,6 +39,7 @@ namespace FenviLin.Forms
                 gridItemsSource.ForEach(s =>
                 {
                     var emptyVat = false;
+                    var filledRows = new List<Ralvaro.Core.Modules.Models.GeneralOrder.OrderRows>();
                     s.Rows.ForEach(RowFor =>
                     {
                         // Only GittiGidiyor and N11 orders are filled in here. A row is looked up
@@ -64,48 +65,45 @@ namespace FenviLin.Forms
                                             // 118 - 100 = 18. Only rows already carrying rate 1
                                             // count toward this total.
                                             s.Kdv01 = eMethods.Round(s.Rows.Sum(b => b.Kdv_Orani != 1 ? 0 : b.Tutar - (b.Tutar / (1 + (b.Kdv_Orani / 100)))));
-                                            s.Matrah01 = s.Rows.Sum(m => m.Tutar / 1.01M);
-                                            s.Matrah00 = 0;
+                                            s.Matrah01 = s.Rows.Sum(m => m.Kdv_Orani != 1 ? 0 : m.Tutar / 1.01M);
+                                            s.Matrah00 = s.Rows.Sum(m => m.Kdv_Orani != 0 ? 0 : m.Tutar);
                                         }
 
                                         if (RowFor.Kdv_Orani == 8)
                                         {
                                             s.Kdv08 = eMethods.Round(s.Rows.Sum(b => b.Kdv_Orani != 8 ? 0 : b.Tutar - (b.Tutar / (1 + (b.Kdv_Orani / 100)))));
-                                            s.Matrah08 = s.Rows.Sum(m => m.Tutar / 1.08M);
-                                            s.Matrah00 = 0;
+                                            s.Matrah08 = s.Rows.Sum(m => m.Kdv_Orani != 8 ? 0 : m.Tutar / 1.08M);
+                                            s.Matrah00 = s.Rows.Sum(m => m.Kdv_Orani != 0 ? 0 : m.Tutar);
                                         }
 
                                         if (RowFor.Kdv_Orani == 10)
                                         {
                                             s.Kdv10 = eMethods.Round(s.Rows.Sum(b => b.Kdv_Orani != 10 ? 0 : b.Tutar - (b.Tutar / (1 + (b.Kdv_Orani / 100)))));
-                                            s.Matrah10 = s.Rows.Sum(m => m.Tutar / 1.1M);
-                                            s.Matrah00 = 0;
+                                            s.Matrah10 = s.Rows.Sum(m => m.Kdv_Orani != 10 ? 0 : m.Tutar / 1.1M);
+                                            s.Matrah00 = s.Rows.Sum(m => m.Kdv_Orani != 0 ? 0 : m.Tutar);
                                         }
 
                                         if (RowFor.Kdv_Orani == 18)
                                         {
                                             s.Kdv18 = eMethods.Round(s.Rows.Sum(b => b.Kdv_Orani != 18 ? 0 : b.Tutar - (b.Tutar / (1 + (b.Kdv_Orani / 100)))));
-                                            s.Matrah18 = s.Rows.Sum(m => m.Tutar / 1.18M);
-                                            s.Matrah00 = 0;
+                                            s.Matrah18 = s.Rows.Sum(m => m.Kdv_Orani != 18 ? 0 : m.Tutar / 1.18M);
+                                            s.Matrah00 = s.Rows.Sum(m => m.Kdv_Orani != 0 ? 0 : m.Tutar);
                                         }
 
                                         if (RowFor.Kdv_Orani == 20)
                                         {
                                             s.Kdv20 = eMethods.Round(s.Rows.Sum(b => b.Kdv_Orani != 20 ? 0 : b.Tutar - (b.Tutar / (1 + (b.Kdv_Orani / 100)))));
-                                            s.Matrah20 = s.Rows.Sum(m => m.Tutar / 1.2M);
-                                            s.Matrah00 = 0;
+                                            s.Matrah20 = s.Rows.Sum(m => m.Kdv_Orani != 20 ? 0 : m.Tutar / 1.2M);
+                                            s.Matrah00 = s.Rows.Sum(m => m.Kdv_Orani != 0 ? 0 : m.Tutar);
                                         }
 
-                                        // When the stock record gives rate 0, the order's gross
-                                        // row amounts are used as the zero-rate base without any
-                                        // division.
+                                        // Each rate's base holds only the rows at that rate; the
+                                        // zero-rate base is the gross amounts of the rate 0 rows,
+                                        // without any division.
                                         if (RowFor.Kdv_Orani == 0)
-                                            s.Matrah00 = s.Rows.Sum(m => m.Tutar);
+                                            s.Matrah00 = s.Rows.Sum(m => m.Kdv_Orani != 0 ? 0 : m.Tutar);
 
-                                        // The row amount is turned into a net amount only after
-                                        // the rate totals above are built. For example, a row of
-                                        // 118 at rate 18 becomes 118 / 1.18 = 100.
-                                        RowFor.Tutar = RowFor.Tutar / (1 + (RowFor.Kdv_Orani / 100));
+                                        filledRows.Add(RowFor);
                                     }
                                     else
                                         emptyVat = true;
@@ -114,6 +112,10 @@ namespace FenviLin.Forms
                                     emptyVat = true;
                             }
                     });
+                    // The filled rows are turned into net amounts only after every rate total of
+                    // the order is built from the gross amounts. For example, a row of 118 at
+                    // rate 18 becomes 118 / 1.18 = 100.
+                    filledRows.ForEach(r => r.Tutar = r.Tutar / (1 + (r.Kdv_Orani / 100)));
                     // The order is flagged if even one row had no matching stock record, or its
                     // stock record had no rate. Rows that were filled in still keep their new
                     // values.
@@ -146,12 +148,13 @@ namespace FenviLin.Forms
 
                     // Orders dated outside the picked range would miss their ERP documents. For
                     // these, a second range is fetched, starting one day before the earliest such
-                    // order and ending at the latest one.
+                    // order and ending, as the picked range does, at 23:59:59 of the day after the
+                    // latest one.
                     var outOfRange = GridItemsSource.Where(s => s.Siparis_Tarihi < dtpStartDate.DateTime || s.Siparis_Tarihi > endTime).ToList();
                     if (outOfRange.Count > 0)
                     {
                         var minDate = outOfRange.Min(p => p.Siparis_Tarihi).AddDays(-1);
-                        var maxDate = outOfRange.Max(p => p.Siparis_Tarihi);
+                        var maxDate = outOfRange.Max(p => p.Siparis_Tarihi).Date.AddDays(2).AddSeconds(-1);
                         ErpOrderNumbers.AddRange(StkStokbaslikService.GetAll(s => s.belgetarihi >= minDate && s.belgetarihi <= maxDate));
                     }
 

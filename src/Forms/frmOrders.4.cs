@@ -336,6 +336,8 @@ namespace FenviLin.Forms
             }
         }
 
+        DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler negativeStockStyle;
+
         /// <summary>
         /// Eğer negatif stok varsa satırın kırmızı renkte gösterilmesini sağlayan methoddur.
         /// </summary>
@@ -343,7 +345,9 @@ namespace FenviLin.Forms
         {
             try
             {
-                gridOrdersView.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler((sender, e) =>
+                // The one handler is kept and added again on every fetch, so it never runs twice.
+                gridOrdersView.RowCellStyle -= negativeStockStyle;
+                gridOrdersView.RowCellStyle += negativeStockStyle ??= new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler((sender, e) =>
                 {
                     // This runs for every cell, so a whole row turns red when its Siparis_Durumu
                     // is "Eksi Stok".
@@ -368,10 +372,10 @@ namespace FenviLin.Forms
         {
             try
             {
-                // Only the first company definition is read. If it has no e-commerce settings,
-                // Hayir is returned and negative stock is not checked.
+                // Only the first company definition is read. If there is none, or it has no
+                // e-commerce settings, Hayir is returned and negative stock is not checked.
                 var filter = OrtFirmaTanimService.GetAll().FirstOrDefault();
-                if (filter.eticaret_ayarlar != null)
+                if (filter?.eticaret_ayarlar != null)
                 {
                     var OperationType = filter.eticaret_ayarlar.ReadJsonFromClass<GeneralSettings>();
                     return OperationType.NegativeStock;

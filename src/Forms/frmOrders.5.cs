@@ -513,7 +513,7 @@ namespace FenviLin.Forms
                 // Reacts only to a double click, and only while the order grid has rows.
                 if (e.Clicks == 2 && gridOrdersView.RowCount > 0)
                 {
-                    var clickedCell = gridRowsView.GetFocusedRowCellValue(Stok_Kod).ToString();
+                    var clickedCell = gridRowsView.GetFocusedRowCellValue(Stok_Kod)?.ToString();
                     if (!string.IsNullOrEmpty(clickedCell))
                     {
                         stockCodeDTO SelectedStock = new stockCodeDTO();

@@ -279,13 +279,13 @@ namespace FenviLin.Forms
                                     }
                                     else
                                     {
-                                        // A row counts as unmatched only when a record exists but
-                                        // its Es_stokkod is empty. A product code with no record
-                                        // at all leaves the flag false, so an order made only of
-                                        // unknown codes is still marked "Eşleştirildi".
+                                        // A row is unmatched when its record's Es_stokkod is
+                                        // empty, or when its code has no record at all.
                                         BulunamayanStok = true;
                                     }
                                 }
+                                else
+                                    BulunamayanStok = true;
                             }
                         });
                         // The status covers the whole order: one unmatched row marks it

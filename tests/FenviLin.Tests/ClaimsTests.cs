@@ -195,6 +195,13 @@ namespace FenviLin.Tests
             Assert.False(File.Exists(Path.Combine(ScriptFolder, "3_INSERT.SQL")));
             Assert.False(File.Exists(Path.Combine(Download, "3_INSERT.SQL")));
 
+            // A check that fails, here on the unticked ÇiçekSepeti's unreadable settings, blocks it too.
+            TestEnv.Sql("UPDATE \"GNL_BAGLANTILAR\" SET ayarlar = '{' WHERE aciklama LIKE 'Cicek%'");
+            Tick(form, "Trendyol", "Ticimax");
+            Menu(form, "Ralvaro'ya Aktar");
+            Assert.EndsWith("Faturalandırılmayan Kayıt Adeti : 1", TestEnv.Dialogs.Last());
+            Assert.False(File.Exists(Path.Combine(Download, "3_INSERT.SQL")));
+
             Field<RadioGroup>(form, "rgGridStatus").SelectedIndex = 1;
             Claims(form).SetRowCellValue(1, Claims(form).Columns["Transfer_Durumu"], false);
             TestEnv.Dialogs.Clear();

@@ -355,6 +355,26 @@ namespace FenviLin.Tests
         }
 
         [Fact]
+        public void RematchMarksACodeWithNoRecordUnmatchedAndFillsEachRatesTotalsFromItsOwnGrossRows()
+        {
+            var form = Open();
+            Fetch(form, 1, 2, 3);
+            TestEnv.Sql("DELETE FROM \"STK_ETICSTKES\" WHERE stokkod = 'TY-1004'");
+            TestEnv.Sql("UPDATE \"STK_ETICSTKES\" SET \"Es_stokkod\" = 'STK-001', kdvoran = CASE WHEN stokkod IN ('N11-1001', 'GG-1002') THEN 0 WHEN stokkod IN ('N11-1002', 'GG-1001') THEN 20 ELSE 10 END");
+            TestEnv.Modal<frmStocks>(() => Click(form, "butStocks"), stocks => { });
+
+            Assert.Equal(new[] { "Eşleştirildi", "Eşleştirme Yapılmamış" }, Rows(form).Where(o => o.Pazaryeri == "Trendyol").Select(o => o.Stok_Durumu));
+            decimal?[] Totals(string no, Func<GeneralOrder, decimal?[]> pick) => pick(Order(form, no)).Select(v => v == null ? v : Math.Round(v.Value, 2)).ToArray();
+            // A zero-rate row before a rate 20 row, a rate 20 row before a zero-rate row, two rows at rate 10.
+            Assert.Equal(new decimal?[] { 479.8m, 499.17m, 99.83m }, Totals("N112612001", o => new[] { o.Matrah00, o.Matrah20, o.Kdv20 }));
+            Assert.Equal(new decimal?[] { 599m, 399.83m, 79.97m }, Totals("GG2612001", o => new[] { o.Matrah00, o.Matrah20, o.Kdv20 }));
+            Assert.Equal(new decimal?[] { 0m, 1498.64m, 149.86m }, Totals("N112612038", o => new[] { o.Matrah00, o.Matrah10, o.Kdv10 }));
+            Assert.Equal(new decimal[] { 1180.91m, 317.73m }, Order(form, "N112612038").Rows.Select(r => Math.Round(r.Tutar.Value, 2)));
+            Assert.Empty(TestEnv.Dialogs);
+            form.Close();
+        }
+
+        [Fact]
         public void SelectAllAndClearSelectionTickAndUntickEveryOrder()
         {
             var form = Open();

@@ -199,7 +199,7 @@ namespace FenviLin.Tests
                 Program.FilePath = saved;
             }
             // No connection ticked: the returns writer blames the folder too.
-            Assert.Equal("Klasör bulunamadı !", Assert.Throws<AccessViolationException>(() => new ClaimScript().ClaimWriter(new List<ClaimOrder>())).Message);
+            Assert.Equal("Klasör bulunamadı !", Assert.Throws<Exception>(() => new ClaimScript().ClaimWriter(new List<ClaimOrder>())).Message);
         }
 
         [Fact]
