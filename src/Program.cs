@@ -119,9 +119,9 @@ namespace FenviLin
                 // comes later wins, because each case overwrites the same settings.
                 for (int i = 0; i < args.Length; i++)
                 {
-                    // Only the switch name is lowercased, and it uses the current tr-TR culture.
-                    // The value after it keeps its case.
-                    string argument = args[i].ToLower().Trim();
+                    // Only the switch name is lowercased, culture-invariantly, so "-INI" matches
+                    // under tr-TR too. The value after it keeps its case.
+                    string argument = args[i].ToLowerInvariant().Trim();
                     string speceficArgument = string.Empty;
                     // For the last argument there is no following value, so speceficArgument stays
                     // empty.

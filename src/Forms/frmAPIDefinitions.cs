@@ -93,6 +93,7 @@ namespace FenviLin.Forms
         {
             frmSettingsInfoV2 frm = new frmSettingsInfoV2(0);
             frm.ShowDialog();
+            frm.Dispose();
             SetGrid();
         }
 
@@ -103,6 +104,7 @@ namespace FenviLin.Forms
             {
                 frmSettingsInfoV2 frm = new frmSettingsInfoV2(Convert.ToInt32(gridSettingsView.GetFocusedRowCellValue("ID")));
                 frm.ShowDialog();
+                frm.Dispose();
                 SetGrid();
             }
         }

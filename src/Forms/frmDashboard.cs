@@ -85,17 +85,20 @@ namespace FenviLin.Forms
 
                 if (fType == Enums.FileType.pdf)
                 {
-                    var printableComponent = new PrintableComponentLink(new PrintingSystem());
-                    printableComponent.Component = mainChart;
-                    // Stretch and landscape must be set before CreateDocument, or the exported
-                    // page will not use them.
-                    mainChart.OptionsPrint.SizeMode = PrintSizeMode.Stretch;
-                    printableComponent.Landscape = true;
-                    string file = "SiparisRapor" + createDate + ".pdf";
-                    string path = Path.Combine(Program.FilePath, file);
-                    printableComponent.CreateDocument();
-                    printableComponent.ExportToPdf(path);
-                    fileName = path;
+                    using (var printingSystem = new PrintingSystem())
+                    using (var printableComponent = new PrintableComponentLink(printingSystem))
+                    {
+                        printableComponent.Component = mainChart;
+                        // Stretch and landscape must be set before CreateDocument, or the exported
+                        // page will not use them.
+                        mainChart.OptionsPrint.SizeMode = PrintSizeMode.Stretch;
+                        printableComponent.Landscape = true;
+                        string file = "SiparisRapor" + createDate + ".pdf";
+                        string path = Path.Combine(Program.FilePath, file);
+                        printableComponent.CreateDocument();
+                        printableComponent.ExportToPdf(path);
+                        fileName = path;
+                    }
                 }
 
                 // fileName stays empty for any other file type, so nothing is opened.

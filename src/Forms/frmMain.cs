@@ -219,8 +219,9 @@ namespace FenviLin.Forms
             {
 
                 // Clears the grid before reloading, so a failure after this point leaves the tile
-                // area empty.
-                gridMainMarketplaceReport.DataSource = null;
+                // area empty. This runs on the Task.Run worker thread, so the clearing is handed to
+                // the UI thread with BeginInvoke, as the new data source is below.
+                gridMainMarketplaceReport.BeginInvoke(new Action(() => gridMainMarketplaceReport.DataSource = null));
                 ApiTanimlar = GnlBaglantilarService.GetAll()
              .Where(s => s.veritabaniadi == Program.DBName).ToList();
 
@@ -409,6 +410,8 @@ namespace FenviLin.Forms
                         if (page.Name != "tabMainPage")
                         {
                             tabMain.TabPages.Remove(page);
+                            // Disposing the page also disposes the form it hosts.
+                            page.Dispose();
                         }
                     }
                 }

@@ -33,7 +33,7 @@ namespace FenviLin.Forms
         {
             try
             {
-                // With ID 0 nothing is loaded and the grid gets no data source.
+                // With ID 0 nothing is loaded, but the grid still binds the empty list.
                 if (UserRowID != 0)
                 {
                     CustomSettings settings = SettingsCreator.ReadSettingsJson(GnlBaglantilarService.Get(UserRowID).FirstOrDefault().ayarlar.ToString());
@@ -45,8 +45,8 @@ namespace FenviLin.Forms
                             ParamsBinding.Add(item);
                         }
                     }
-                    gridParameters.DataSource = ParamsBinding;
                 }
+                gridParameters.DataSource = ParamsBinding;
             }
             catch (Exception ex)
             {

@@ -86,16 +86,22 @@ namespace FenviLin.Forms
                     NegativeStock = (NegativeStock)lkNegativeStock.EditValue,
                 };
                 var value = SettingsCreator.CreateJsonFromClass<GeneralSettings>(generalSettings);
+                // With no company record cached by LoadData there is nothing to update.
+                if (StaticSource.GeneralSettings == null)
+                {
+                    DialogHelper.ShowDialog("Hata", "Kayıt bulunamadı", "Firma kaydı bulunamadığı için ayarlar kaydedilemedi.", false, DialogMode.Hata);
+                    return false;
+                }
                 ORT_FIRMATANIM ort_firmatanim = new ORT_FIRMATANIM();
-                // This is the record cached by LoadData, so LoadData must have found one; its JSON
-                // is changed in memory even if Update returns false.
+                // This is the record cached by LoadData; its JSON is changed in memory even if
+                // Update returns false.
                 ort_firmatanim = StaticSource.GeneralSettings;
                 ort_firmatanim.eticaret_ayarlar = value;
                 var  result = OrtFirmaTanimService.Update(ort_firmatanim, StaticSource.GeneralSettings.ID);
                 if (result)
                 {
-                    // Confirmation is shown only on success; a false result returns without a
-                    // message.
+                    // Confirmation is shown only on success; a false result from Update returns
+                    // without a message.
                     DialogHelper.ShowDialog("Kayıt", "Kayıt eklendi", "Kayıt başarı ile eklendi.", false, DialogMode.Bilgi);
                     return true;
                 }

@@ -15,9 +15,9 @@ namespace FenviLin.Forms
     {
         /// <summary>
         /// Everything is first hidden or reset, and then the blocks for the chosen marketplace turn
-        /// parts back on. Calling this again after the selection changes therefore leaves no fields
-        /// or pages from the previous marketplace. The field captions and butCheckAPI are not reset
-        /// here, so a block that relies on a caption or on that button must set it itself.
+        /// parts back on. Calling this again after the selection changes therefore leaves no fields,
+        /// pages, key and secret captions or API check button from the previous marketplace. The
+        /// role caption is not reset here, so a block that shows that field must set it itself.
         /// </summary>
         public void SetVisible()
         {
@@ -71,6 +71,12 @@ namespace FenviLin.Forms
                     // and password fields are added per marketplace below.
                     lyApiName.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                     lyApiKey.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+
+                    // The designer's captions and a hidden check button; the blocks below change
+                    // them where their marketplace needs it.
+                    lyApiKey.Text = "Api Key";
+                    lyApiSecret.Text = "Api Secret Key";
+                    butCheckAPI.Visible = false;
 
                     // The panel user and password fields are shown only for Ideasoft.
                     lyPanelInfo.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;

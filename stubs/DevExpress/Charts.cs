@@ -279,17 +279,24 @@ namespace DevExpress.XtraPrinting
 {
     using DevExpress.XtraCharts;
 
-    public class PrintingSystem
+    public class PrintingSystem : IDisposable
     {
+        public void Dispose() { }
     }
 
     /// <summary>Prints its component (a chart, or any control) to one pdf page as a picture.</summary>
-    public class PrintableComponentLink
+    public class PrintableComponentLink : IDisposable
     {
         Bitmap document;
 
         public PrintableComponentLink(PrintingSystem printingSystem)
         {
+        }
+
+        public void Dispose()
+        {
+            document?.Dispose();
+            document = null;
         }
 
         public IComponent Component { get; set; }

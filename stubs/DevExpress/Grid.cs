@@ -53,15 +53,14 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        /// <summary>Setting it from a worker thread only stores the object; the view is rebuilt on the UI thread.</summary>
+        /// <summary>As in DevExpress, the view is rebuilt on the calling thread, which must be the UI thread.</summary>
         public object DataSource
         {
             get => dataSource;
             set
             {
                 dataSource = value;
-                if (InvokeRequired) BeginInvoke(new Action(RefreshDataSource));
-                else RefreshDataSource();
+                RefreshDataSource();
             }
         }
 

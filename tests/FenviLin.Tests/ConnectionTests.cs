@@ -211,6 +211,25 @@ namespace FenviLin.Tests
         }
 
         [Fact]
+        public void CariParametreleriOfANewConnectionTakesNewRows()
+        {
+            TestEnv.Start();
+            var f = ShowSettings(0);
+
+            TestEnv.Modal<frmParameters>(() => TestEnv.Invoke(f, "butParameters_Click", null, EventArgs.Empty), p =>
+            {
+                var cells = Cells(p, "gridParameters");
+                Type(cells, 0, "Parametre Adı", "Mağaza");
+                Type(cells, 0, "Parametre Tipi", "Konum");
+                Type(cells, 0, "Parametre Değeri", "5");
+                TestEnv.Click(p, "butApprove");
+            });
+
+            Assert.Equal(new[] { "Mağaza Konum 5" }, f.Params.Select(x => x.ParamName + " " + x.ParamType + " " + x.ParamValue));
+            f.Close();
+        }
+
+        [Fact]
         public void DuzeltShowsTheStoredConnectionLocksTheMarketplaceAndKaydetKeepsWhatWasNotTouched()
         {
             TestEnv.Start();

@@ -220,6 +220,17 @@ namespace FenviLin.Tests
         }
 
         [Fact]
+        public void SaveWithNoCompanyRecordSaysSoAndKeepsTheFormOpen()
+        {
+            TestEnv.Start();
+            var form = Show(new frmSettings());
+            TestEnv.Click(form, "butApprove");
+            Assert.StartsWith("Hata: Kayıt bulunamadı", Assert.Single(TestEnv.Dialogs));
+            Assert.True(form.Visible);
+            form.Close();
+        }
+
+        [Fact]
         public void SaveStoresThemeAndNegativeStockAndTheOrdersTabAppliesTheRule()
         {
             TestEnv.Start();

@@ -6,7 +6,10 @@ using FenviLin.Forms;
 using Microsoft.Extensions.DependencyInjection;
 using System;
 using System.Collections;
+using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
 using Xunit;
 
 namespace FenviLin.Tests
@@ -39,6 +42,42 @@ namespace FenviLin.Tests
             Assert.Equal("Güncelleme kayıtları alınamadı", TestEnv.Get<MemoEdit>(main, "memoUpdateNotes").Text);
             Assert.Equal(Program.ApplicationVersion, TestEnv.Get<DevExpress.XtraBars.BarStaticItem>(main, "barVersionText").Caption);
             main.Close();
+        }
+
+        [Fact]
+        public void SetCardGridRunOnAWorkerThreadAsAtStartTouchesTheTilesOnlyFromTheUiThread()
+        {
+            TestEnv.Start();
+            TestEnv.Sql("INSERT INTO \"GNL_BAGLANTILAR\" (veritabaniadi, aciklama, baglanti_01) VALUES ('1', 'Trendyol demo', '1')");
+            var main = ShowMain();
+            TestEnv.Sql("INSERT INTO \"GNL_BAGLANTILAR\" (veritabaniadi, aciklama, baglanti_01) VALUES ('1', 'N11 demo', '2')");
+            // WinForms' own check (on under a debugger) turns a control touched off its thread into an error.
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                var load = Task.Run(() => main.SetCardGrid());
+                TestEnv.Pump(() => load.IsCompleted);
+                Assert.Null(load.Exception);
+                TestEnv.Settle();
+                Assert.Equal(2, ((IEnumerable)TestEnv.Get<GridControl>(main, "gridMainMarketplaceReport").DataSource).Cast<object>().Count());
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = false;
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void AnUpperCaseIniSwitchIsReadUnderTheTurkishCulture()
+        {
+            TestEnv.Start();
+            string firm = Program.DBName;
+            Program.DBName = null;
+            TestEnv.Call("GetIniAndSetDefaultSettings", new object[] { new[] { "-INI", Path.Combine(TestEnv.IniFolder, "Ralvaro E-Ticaret.ini") } });
+            string read = Program.DBName;
+            Program.DBName = firm;
+            Assert.Equal(firm, read);
         }
 
         [Fact]

@@ -94,7 +94,7 @@ namespace FenviLin.Tests
             }
         }
 
-        static void Call(string method, object[] args = null)
+        public static void Call(string method, object[] args = null)
         {
             typeof(Program).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
         }
