@@ -863,38 +863,44 @@ namespace FenviLin.Forms
                     var select = await ChooseSelectedApi(Convert.ToInt16(cbMarketplace.EditValue));
 
 
-                    // ShowDialog blocks until the popup closes. All five lookup lists are then
-                    // reloaded from the database.
+                    // ShowDialog blocks until the popup closes. The popup is then disposed and all
+                    // five lookup lists are reloaded from the database.
                     switch (sdt)
                     {
                         case Common.General.Enums.StockDetailTypes.Category:
                             frmStockPopup frm = new frmStockPopup(Common.General.Enums.StockDetailTypes.Category, select, 0);
                             frm.ShowDialog();
+                            frm.Dispose();
                             await SetDataForIntegration();
                             break;
                         case Common.General.Enums.StockDetailTypes.Brand:
                             frmStockPopup brandPopup = new frmStockPopup(Common.General.Enums.StockDetailTypes.Brand, select, 0);
                             brandPopup.ShowDialog();
+                            brandPopup.Dispose();
                             await SetDataForIntegration();
                             break;
                         case Common.General.Enums.StockDetailTypes.Attribute:
                             frmStockPopup frmStockPopup = new frmStockPopup(Common.General.Enums.StockDetailTypes.Attribute, select, catID);
                             frmStockPopup.ShowDialog();
+                            frmStockPopup.Dispose();
                             await SetDataForIntegration();
                             break;
                         case Common.General.Enums.StockDetailTypes.Adress:
                             frmStockPopup frm2 = new frmStockPopup(Common.General.Enums.StockDetailTypes.Adress, select, 0);
                             frm2.ShowDialog();
+                            frm2.Dispose();
                             await SetDataForIntegration();
                             break;
                         case Common.General.Enums.StockDetailTypes.ReturnAdress:
                             frmStockPopup frm3 = new frmStockPopup(Common.General.Enums.StockDetailTypes.ReturnAdress, select, 0);
                             frm3.ShowDialog();
+                            frm3.Dispose();
                             await SetDataForIntegration();
                             break;
                         case Common.General.Enums.StockDetailTypes.Cargo:
                             frmStockPopup frmShipment = new frmStockPopup(Common.General.Enums.StockDetailTypes.Cargo, select, 0);
                             frmShipment.ShowDialog();
+                            frmShipment.Dispose();
                             await SetDataForIntegration();
                             break;
                         default:
@@ -1016,7 +1022,8 @@ namespace FenviLin.Forms
             await GetIntegrationLog(SelectedApi.ID, SelectedStock.ID);
 
             // Log rows are loaded only for the first header. When there are no headers, the rows
-            // list keeps its earlier value.
+            // list is empty.
+            SelectedStockLogRowsList = new List<STK_ETICLOGSATIR>();
             if (SelectedStockLogList.Any())
             {
                 await GetIntegrationLogRows(SelectedStockLogList.FirstOrDefault().ID);
@@ -1109,6 +1116,7 @@ namespace FenviLin.Forms
             System.Drawing.StringFormat fmt = new System.Drawing.StringFormat();
             fmt.Alignment = fmt.LineAlignment = System.Drawing.StringAlignment.Center;
             e.Graphics.DrawString("Entegrasyon Kayıt Bilgisi Bulunamadı.", e.Appearance.Font, System.Drawing.SystemBrushes.ControlDark, new System.Drawing.RectangleF(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height), fmt);
+            fmt.Dispose();
         }
 
         private async void butCategoryList_Click(object sender, EventArgs e)
@@ -1155,15 +1163,22 @@ namespace FenviLin.Forms
 
         private async void butSave_Click(object sender, EventArgs e)
         {
-            if (await InsertData())
+            try
             {
-                if (await InsertLogData(Common.General.Enums.StockLogStatusTypes.Kayit, Common.General.Enums.StockLogType.Satir))
+                if (await InsertData())
                 {
-                    DialogHelper.ShowDialog("Kayıt", "Kayıt eklendi", "Kayıt başarı ile eklendi.", false, DialogMode.Bilgi);
+                    if (await InsertLogData(Common.General.Enums.StockLogStatusTypes.Kayit, Common.General.Enums.StockLogType.Satir))
+                    {
+                        DialogHelper.ShowDialog("Kayıt", "Kayıt eklendi", "Kayıt başarı ile eklendi.", false, DialogMode.Bilgi);
+                    }
                 }
             }
+            catch (Exception ex)
+            {
+                ErrorScreen.ExceptionHandler(ex, "$SaveClick", true);
+            }
             // The form closes whether or not the save succeeded. The log entry and the message
-            // only follow a successful save.
+            // only follow a successful save; a failed one is shown on the error screen first.
             this.Close();
         }
 

@@ -97,7 +97,7 @@ namespace FenviLin.Forms
                         break;
                 }
 
-                if (MarketplaceInfo == Marketplace.Entegra && formTypes == StockDetailTypes.Category)
+                if (MarketplaceInfo == Marketplace.Entegra && formTypes == StockDetailTypes.Brand)
                 {
                     this.butBrandSearch.Text = "Ekle";
                     this.gridBrand.Visible = false;
@@ -159,9 +159,9 @@ namespace FenviLin.Forms
 
                 IEnumerable<GeneralCategory> GetCategories = await this.PService.GetCategoriesAsync();
 
-                // Rows are saved only when more than one category comes back. A single result or
-                // an empty list is still bound to the grid but nothing is stored.
-                if (GetCategories.Count() > 1)
+                // Rows are saved when at least one category comes back. An empty list is still
+                // bound to the grid but nothing is stored.
+                if (GetCategories.Count() > 0)
                 {
                     foreach (var attr in GetCategories)
                     {

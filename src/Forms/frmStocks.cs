@@ -76,6 +76,7 @@ namespace FenviLin.Forms
 						 IOdurum = s.IOdurum,
 						 baglidamga = s.baglidamga,
 						 tarihdamga = s.tarihdamga,
+						 toplu_islem_UQ = s.toplu_islem_UQ,
 						 editdate = s.editdate,
 						 edituser = s.edituser,
 						 imgidx = s.imgidx,
@@ -153,6 +154,8 @@ namespace FenviLin.Forms
 							Es_stokadi = Stock.Es_stokadi,
 							kdvoran = RalvaroStock.VatRate,
 							kayitdamga = Stock.kayitdamga,
+							tarihdamga = Stock.tarihdamga,
+							toplu_islem_UQ = Stock.toplu_islem_UQ,
 							baglidamga = Stock.baglidamga,
 							IDtranskayit = Stock.IDtranskayit,
 							priority = Stock.priority,
@@ -160,16 +163,15 @@ namespace FenviLin.Forms
 							firmyear = Stock.firmyear,
 							firstuser = Stock.firstuser,
 							firstdate = Stock.firstdate,
-							edituser = Stock.edituser,
+							edituser = "E-Ticaret",
 							editdate = DateTime.Now
 							};
 
-						result=StkEticstkesService.Update(eStockOwn, Stock.ID);
+						result |= StkEticstkesService.Update(eStockOwn, Stock.ID);
 						}
 					}
 
-				// result holds only the outcome of the last Update call, and the message depends
-				// on it alone.
+				// result is true when at least one Update call succeeded.
 				if(result==true)
 					DialogHelper.ShowDialog("Güncelleme", "Kayıt güncellendi eklendi", "Kayıt başarı ile güncellendi.", false, DialogMode.Bilgi);
 
@@ -307,7 +309,7 @@ namespace FenviLin.Forms
 							priority = stk.priority,
 							IOdurum = stk.IOdurum,
 							baglidamga = stk.baglidamga,
-							edituser = stk.firstuser,
+							edituser = "E-Ticaret",
 							editdate = DateTime.Now,
 							imgidx = stk.imgidx,
 							isaret = stk.isaret,
@@ -377,10 +379,13 @@ namespace FenviLin.Forms
 			if (e.Column == col_Es_stokkod)
 				{
 				var stockCode = gridViewStock.GetRowCellValue(e.RowHandle, col_Es_stokkod.FieldName)?.ToString();
-				// An empty code leaves the name and VAT cells as they were.
+				// An empty code, or one that matches no stock card, leaves the name and VAT cells as
+				// they were and the row unmarked.
 				if (!string.IsNullOrEmpty(stockCode))
 					{
 					var stocks = this.stocks.Where(s => s.StockCode == stockCode).FirstOrDefault();
+					if (stocks == null)
+						return;
 					gridViewStock.SetRowCellValue(e.RowHandle, col_Es_stokadi, stocks.StockName);
 					gridViewStock.SetRowCellValue(e.RowHandle, col_kdvoran, stocks.VatRate);
 					gridViewStock.SetRowCellValue(e.RowHandle, col_Edit, 1);

@@ -100,6 +100,7 @@ namespace FenviLin.Tests
         public void StokSecAssignsThePickedStockToTheCheckedRowsAndKayitEtSavesThem()
         {
             Seed();
+            TestEnv.Sql("UPDATE \"STK_ETICSTKES\" SET \"toplu_islem_UQ\" = gen_random_uuid()");
             var form = ShowStocks(StockMode.Tum);
             var view = View(form, "gridViewStock");
             TestEnv.Click(form, "butSelectAll");
@@ -120,7 +121,7 @@ namespace FenviLin.Tests
 
             TestEnv.Click(form, "butSave");
             Assert.Equal(new[] { "Kayıt Bilgisi: Kayıt Başarılı\n\nKayıt başarılı bir şekilde eklendi" }, TestEnv.Dialogs);
-            Assert.Equal(2L, Count("\"STK_ETICSTKES\" WHERE \"Es_stokkod\" = 'ST-001' AND kdvoran = 20 AND \"Es_stokadi\" = 'Tişört Beyaz' AND editdate IS NOT NULL"));
+            Assert.Equal(2L, Count("\"STK_ETICSTKES\" WHERE \"Es_stokkod\" = 'ST-001' AND kdvoran = 20 AND \"Es_stokadi\" = 'Tişört Beyaz' AND editdate IS NOT NULL AND \"toplu_islem_UQ\" IS NOT NULL"));
             Assert.Equal(1L, Count("\"STK_ETICSTKES\" WHERE stokkod = 'TY-1002' AND \"Es_stokkod\" = 'ST-002' AND editdate IS NULL"));
             form.Close();
         }
@@ -129,14 +130,19 @@ namespace FenviLin.Tests
         public void EditingTheErpCodeFillsNameAndVatAndKdvGuncelleTakesVatFromTheCards()
         {
             Seed();
+            TestEnv.Sql("UPDATE \"STK_ETICSTKES\" SET tarihdamga = '\\x01', \"toplu_islem_UQ\" = gen_random_uuid()");
             var form = ShowStocks(StockMode.Tum);
             var view = View(form, "gridViewStock");
-            view.SetRowCellValue(0, TestEnv.Get<DevExpress.XtraGrid.Columns.GridColumn>(form, "col_Es_stokkod"), "ST-002");
+            var code = TestEnv.Get<DevExpress.XtraGrid.Columns.GridColumn>(form, "col_Es_stokkod");
+            view.SetRowCellValue(0, code, "ST-002");
             Assert.Equal(new object[] { "Kot Pantolon", 10m, 1 }, new[] { "Es_stokadi", "kdvoran", "Edit" }.Select(f => Cell(view, 0, f)));
+            view.SetRowCellValue(2, code, "ST-999");
+            Assert.Equal(new object[] { null, null, 0 }, new[] { "Es_stokadi", "kdvoran", "Edit" }.Select(f => Cell(view, 2, f)));
 
             TestEnv.Click(form, "butTaxRateChange");
             Assert.Equal(10m, TestEnv.Scalar("SELECT kdvoran FROM \"STK_ETICSTKES\" WHERE stokkod = 'TY-1002'"));
             Assert.Equal(DBNull.Value, TestEnv.Scalar("SELECT kdvoran FROM \"STK_ETICSTKES\" WHERE stokkod = 'TY-1003'"));
+            Assert.Equal(0L, Count("\"STK_ETICSTKES\" WHERE tarihdamga IS NULL OR \"toplu_islem_UQ\" IS NULL"));
             Assert.Contains(TestEnv.Dialogs, d => d.EndsWith("Kayıt başarı ile güncellendi."));
             Assert.Equal(3, view.RowCount);
             form.Close();
@@ -197,6 +203,7 @@ namespace FenviLin.Tests
             Seed();
             SeedRecord();
             TestEnv.Sql("INSERT INTO \"STK_ETICLOGBASLIK\" (" + Audit + "\"IDApi\", \"IDStok\", \"IDDurum\", aciklama) VALUES (" + AuditValues + "1, 2, 0, 'Kayıt yapıldı')");
+            TestEnv.Sql("INSERT INTO \"STK_ETICLOGSATIR\" (" + Audit + "\"IDLogbaslik\", \"IDDurum\", aciklama) VALUES (" + AuditValues + "1, 0, 'Kayıt yapıldı')");
             var form = ShowDetails();
             Assert.Equal(1510, form.Width);
             Assert.Equal(new[] { "Giyim > Tişört" }, ((IEnumerable)TestEnv.Get<LookUpEdit>(form, "cbCategory").Properties.DataSource).Cast<GeneralCategory>().Select(c => c.Name));
@@ -206,9 +213,15 @@ namespace FenviLin.Tests
             Assert.Equal(1, View(form, "gridViewVariant").RowCount);
             Assert.True(TestEnv.Get<CheckEdit>(form, "chcVariant").Checked && TestEnv.Get<Control>(form, "grpVariant").Visible);
             Assert.Equal(1, View(form, "gridViewIntegration").RowCount);
+            Assert.Equal(1, View(form, "gridViewIntegrationRows").RowCount);
 
             TestEnv.Get<CheckEdit>(form, "chcVariant").Checked = false;
             Assert.False(TestEnv.Get<Control>(form, "grpVariant").Visible);
+
+            // Entegra has no log: neither grid keeps Trendyol's entries.
+            TestEnv.Get<LookUpEdit>(form, "cbMarketplace").EditValue = 2;
+            TestEnv.Pump(() => View(form, "gridViewIntegration").RowCount == 0);
+            Assert.Equal(0, View(form, "gridViewIntegrationRows").RowCount);
             form.Close();
         }
 
@@ -257,6 +270,7 @@ namespace FenviLin.Tests
             SeedRecord();
             var api = new GNL_BAGLANTILAR { ID = 2, baglanti_01 = "12", baglanti_02 = "demo", baglanti_03 = "Entegra-key", baglanti_04 = "Entegra-secret", baglanti_05 = "Entegra-role", baglanti_06 = "Entegra-pass" };
             var popup = Shown(new frmStockPopup(Common.General.Enums.StockDetailTypes.Brand, api));
+            Assert.Equal("Ekle", TestEnv.Get<SimpleButton>(popup, "butBrandSearch").Text);
             TestEnv.Click(popup, "butBrandSearch");
             Assert.False(popup.IsDisposed);
             Assert.Equal(1L, Count("\"STK_ETICHZRTABLO\" WHERE pazaryeri = 12"));
@@ -288,6 +302,18 @@ namespace FenviLin.Tests
             Assert.Equal(1L, Count("\"STK_ETICVARYANT\" v JOIN \"STK_ETICGONDERIM\" g ON v.\"IDBaslik\" = g.\"ID\" WHERE v.\"Barkod\" = '869002-34' AND v.\"Fiyat\" = 129.9"));
             Assert.Equal(1L, Count("\"STK_ETICLOGSATIR\" s JOIN \"STK_ETICLOGBASLIK\" b ON s.\"IDLogbaslik\" = b.\"ID\" WHERE b.\"IDStok\" = 2 AND s.\"IDDurum\" = 0 AND s.aciklama = 'Kayıt yapıldı'"));
             Assert.Contains(TestEnv.Dialogs, d => d.EndsWith("Kayıt başarı ile eklendi."));
+        }
+
+        [Fact]
+        public void KaydetWithAQuantityThatIsNoNumberShowsTheErrorAndClosesTheForm()
+        {
+            Seed();
+            var form = ShowDetails();
+            TestEnv.Get<TextEdit>(form, "txtQuantity").Text = "abc";
+            TestEnv.Click(form, "butSave");
+            TestEnv.Pump(() => form.IsDisposed);
+            Assert.Equal(0L, Count("\"STK_ETICGONDERIM\""));
+            Assert.Contains(TestEnv.Dialogs, d => d.StartsWith("Hata: $SaveClick"));
         }
 
         [Fact]
