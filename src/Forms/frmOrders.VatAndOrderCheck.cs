@@ -21,7 +21,6 @@ using Ralvaro.Core.Repository.Abstract;
 using Ralvaro.Core.Repository.Concrete;
 
 
-using Character = System.Char;
 
 namespace FenviLin.Forms
 {
