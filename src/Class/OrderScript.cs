@@ -84,7 +84,6 @@ namespace FenviLin.Class
         /// </summary>
         public void OrderScriptMaker(List<GeneralOrder> OrderLines, TextWriter txtWriter)
         {
-            List<GeneralOrder> Orders = OrderLines;
             // Orders whose IDApi matches no entry in Sets are skipped. If two entries share an ID,
             // their orders are written once for each entry.
             foreach (var item in Sets)
@@ -95,7 +94,7 @@ namespace FenviLin.Class
                 cs = SettingsCreator.ReadSettingsJson(item.ayarlar);
                 // Only orders flagged with Transfer_Durumu true are written. ToList takes a
                 // snapshot of the filtered orders before the loop runs.
-                foreach (var line in Orders.Where(s => s.IDApi == pID && s.Transfer_Durumu == true).ToList())
+                foreach (var line in OrderLines.Where(s => s.IDApi == pID && s.Transfer_Durumu == true).ToList())
                 {
                     OrderParamFinder(line.Pazaryeri, line, cs.CurrentSetting, cs, txtWriter);
                 }

@@ -75,14 +75,12 @@ namespace FenviLin.Forms
         /// </summary>
         public List<GNL_BAGLANTILAR> LoadSelectedMarketplace(int ID)
         {
-            var data = GnlBaglantilarService.GetAll().Where(s => s.veritabaniadi == Program.DBName).Where(s => s.ID == ID).ToList();
-            return data;
+            return GnlBaglantilarService.GetAll().Where(s => s.veritabaniadi == Program.DBName).Where(s => s.ID == ID).ToList();
         }
 
         public List<GNL_BAGLANTILAR> LoadDataAll()
         {
-            var data = GnlBaglantilarService.GetAll().Where(s => s.veritabaniadi == Program.DBName).ToList();
-            return data;
+            return GnlBaglantilarService.GetAll().Where(s => s.veritabaniadi == Program.DBName).ToList();
         }
 
         /// <summary>

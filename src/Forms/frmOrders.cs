@@ -167,16 +167,13 @@ namespace FenviLin.Forms
 
         public List<GNL_BAGLANTILAR> LoadSelectedMarketplace(int ID)
         {
-            var data = new List<GNL_BAGLANTILAR>();
             // Connections are filtered by the current database name first and then by ID. An ID
             // from another database gives an empty list, not an error.
-            data = GnlBaglantilarService.GetAll().Where(s => s.veritabaniadi == Program.DBName).Where(s => s.ID == ID).ToList();
-            return data;
+            return GnlBaglantilarService.GetAll().Where(s => s.veritabaniadi == Program.DBName).Where(s => s.ID == ID).ToList();
         }
         public List<GNL_BAGLANTILAR> LoadDataAll()
         {
-            var data = new List<GNL_BAGLANTILAR>();
-            data = GnlBaglantilarService.GetAll().Where(s => s.veritabaniadi == Program.DBName).ToList();
+            var data = GnlBaglantilarService.GetAll().Where(s => s.veritabaniadi == Program.DBName).ToList();
             // The full list is kept in StaticSource.Marketplaces, which SetCombo binds to the
             // combo, so this call must run before that binding.
             StaticSource.Marketplaces = data;
