@@ -362,7 +362,7 @@ namespace FenviLin.Class
                         $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres1))}'" +
                         $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                         $",'{EscapeSql(line.FaturaIl)}'" +
-                        $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                        $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod))?item.Stok_Kod: item.RalvaroStokKod)} '" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                         $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -401,7 +401,7 @@ namespace FenviLin.Class
                         $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres1))}'" +
                         $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                         $",'{EscapeSql(line.FaturaIl)}'" +
-                        $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                        $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                         $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -439,7 +439,7 @@ namespace FenviLin.Class
                         $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres1))}'" +
                         $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                         $",'{EscapeSql(line.FaturaIl)}'" +
-                        $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                        $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                         $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -479,7 +479,7 @@ namespace FenviLin.Class
                         $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres1))}'" +
                         $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                         $",'{EscapeSql(line.FaturaIl)}'" +
-                        $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                        $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                         $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -518,7 +518,7 @@ namespace FenviLin.Class
                         $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres1))}'" +
                         $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                         $",'{EscapeSql(line.FaturaIl)}'" +
-                        $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                        $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                         $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -563,7 +563,7 @@ namespace FenviLin.Class
                         $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                         $",'{EscapeSql(line.FaturaIl)}'" +
                         $",'{EscapeSql(line.FaturaIlce)}'" +
-                        $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                        $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                         $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -602,7 +602,7 @@ namespace FenviLin.Class
                         $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                         $",'{EscapeSql(line.FaturaIl)}'" +
                         $",'{EscapeSql(line.FaturaIlce)}'" +
-                        $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                        $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                         $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -641,7 +641,7 @@ namespace FenviLin.Class
                         $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                         $",'{EscapeSql(line.FaturaIl)}'" +
                         $",'{EscapeSql(line.FaturaIlce)}'" +
-                        $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                        $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                         $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -679,7 +679,7 @@ namespace FenviLin.Class
                         $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                         $",'{EscapeSql(line.FaturaIl)}'" +
                         $",'{EscapeSql(line.FaturaIlce)}'" +
-                        $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                        $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                         $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -719,7 +719,7 @@ namespace FenviLin.Class
                         $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                         $",'{EscapeSql(line.FaturaIl)}'" +
                         $",'{EscapeSql(line.FaturaIlce)}'" +
-                        $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                        $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                         $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                         $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -790,7 +790,7 @@ namespace FenviLin.Class
                     $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                     $",'{EscapeSql(line.FaturaIl)}'" +
                     $",'{EscapeSql(line.FaturaIlce)}'" +
-                    $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                    $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                     $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -859,7 +859,7 @@ namespace FenviLin.Class
                     $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                     $",'{EscapeSql(line.FaturaIl)}'" +
                     $",'{EscapeSql(line.FaturaIlce)}'" +
-                    $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                    $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                     $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -898,7 +898,7 @@ namespace FenviLin.Class
                     $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                     $",'{EscapeSql(line.FaturaIl)}'" +
                     $",'{EscapeSql(line.FaturaIlce)}'" +
-                    $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                    $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                     $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -937,7 +937,7 @@ namespace FenviLin.Class
                     $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                     $",'{EscapeSql(line.FaturaIl)}'" +
                     $",'{EscapeSql(line.FaturaIlce)}'" +
-                    $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                    $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                     $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -976,7 +976,7 @@ namespace FenviLin.Class
                     $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                     $",'{EscapeSql(line.FaturaIl)}'" +
                     $",'{EscapeSql(line.FaturaIlce)}'" +
-                    $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                    $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                     $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -1026,7 +1026,7 @@ namespace FenviLin.Class
                     $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                     $",'{EscapeSql(line.FaturaIl)}'" +
                     $",'{EscapeSql(line.FaturaIlce)}'" +
-                    $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                    $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                     $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -1064,7 +1064,7 @@ namespace FenviLin.Class
                     $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                     $",'{EscapeSql(line.FaturaIl)}'" +
                     $",'{EscapeSql(line.FaturaIlce)}'" +
-                    $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                    $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                     $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -1113,7 +1113,7 @@ namespace FenviLin.Class
                     $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                     $",'{EscapeSql(line.FaturaIl)}'" +
                     $",'{EscapeSql(line.FaturaIlce)}'" +
-                    $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                    $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                     $",'{EscapeSql(item.Stok_Adi)} '" +
@@ -1152,7 +1152,7 @@ namespace FenviLin.Class
                     $",'{EscapeSql(Common.General.eMethods.DeleteEnter(line.FaturaAdres2))}'" +
                     $",'{EscapeSql(line.FaturaIl)}'" +
                     $",'{EscapeSql(line.FaturaIlce)}'" +
-                    $",'{Convert.ToDecimal(line.FaturaToplam.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
+                    $",'{line.FaturaToplam.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)}'" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokKod)) ? item.Stok_Kod : item.RalvaroStokKod)} '" +
                     $",'{EscapeSql((string.IsNullOrEmpty(item.RalvaroStokAdi)) ? item.Stok_Adi : item.RalvaroStokAdi)} '" +
                     $",'{EscapeSql(item.Stok_Adi)} '" +

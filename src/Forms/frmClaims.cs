@@ -173,13 +173,13 @@ namespace FenviLin.Forms
                     // Because of this filter, SipNo below always equals the row's own Siparis_No
                     // when a record matched. When none matched it stays null and the row becomes
                     // "Aktarılmamış".
-                    var data = aktarim?.Where(t => Convert.ToString(t.siparis_no) == s?.Siparis_No);
+                    var data = aktarim?.Where(t => t.siparis_no == s?.Siparis_No);
                     if (data != null && data.Any())
                     {
-                        SipNo = data.Select(ks => Convert.ToString(ks.siparis_no)).FirstOrDefault()?.ToString();
-                        Cari = data.Select(kc => kc.cariadres).FirstOrDefault()?.ToString();
-                        FatNo = data.Select(kf => kf.fatura_no).FirstOrDefault()?.ToString();
-                        SeriNo = data.Select(kf => kf.seri_no).FirstOrDefault()?.ToString();
+                        SipNo = data.Select(ks => ks.siparis_no).FirstOrDefault();
+                        Cari = data.Select(kc => kc.cariadres).FirstOrDefault();
+                        FatNo = data.Select(kf => kf.fatura_no).FirstOrDefault();
+                        SeriNo = data.Select(kf => kf.seri_no).FirstOrDefault();
                     }
                     if (!string.IsNullOrEmpty(Cari)) { s.Cari_No = Cari; }
                     // Invoice data is applied first. The "-2" and "0" branches below then override
@@ -260,7 +260,7 @@ namespace FenviLin.Forms
                        IOdurum = -1,
                        kayitdamga = Guid.NewGuid(),
                        firmnmbr = Convert.ToInt32(Program.DBName),
-                       firmyear = Convert.ToInt32(DateTime.Now.Year),
+                       firmyear = DateTime.Now.Year,
                        kdvoran = null,
                        firstuser = "E-Ticaret",
                        firstdate = DateTime.Now,
@@ -457,13 +457,13 @@ namespace FenviLin.Forms
                     {
                         bool Transfer_Durumu = order.Transfer_Durumu;
                         string Aktarim_Durumu = order.Aktarim_Durumu;
-                        int IDApi = Convert.ToInt32(order.IDApi);
+                        int IDApi = order.IDApi;
                         // Settings are looked up per order through its IDApi. An order whose
                         // marketplace is missing for this database gives null here.
                         string? Settings = LoadSelectedMarketplace(IDApi)?.Select(s => s.ayarlar)?.FirstOrDefault();
                         string Stok_Durumu = order.Stok_Durumu;
                         SettingsCreator.ReadSettingsJson(Settings);
-                        if (Convert.ToBoolean(Transfer_Durumu))
+                        if (Transfer_Durumu)
                         {
                             if (Stok_Durumu == "Eşleştirme Yapılmamış")
                             {

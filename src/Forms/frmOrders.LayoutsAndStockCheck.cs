@@ -239,10 +239,8 @@ namespace FenviLin.Forms
                     foreach (GeneralOrder item in Common.General.eMethods.GetFilteredData<GeneralOrder>(gridOrdersView).Where((GeneralOrder s) => s.Transfer_Durumu))
                     {
                         bool flag2 = item.Transfer_Durumu;
-                        // IDApi identifies which marketplace connection the order belongs to. A
-                        // value that cannot be converted to Int32 throws, so the method returns
-                        // true.
-                        int index = Convert.ToInt32(item.IDApi);
+                        // IDApi identifies which marketplace connection the order belongs to.
+                        int index = item.IDApi;
                         // Settings are read again for every order, even when many orders share a
                         // marketplace. If no connection matches, FirstOrDefault passes null to
                         // ReadSettingsJson.
@@ -250,7 +248,7 @@ namespace FenviLin.Forms
                         string text2 = item.Stok_Durumu;
                         // All three conditions must hold. An unmatched order is counted only when
                         // its marketplace requires the stock check.
-                        if (settings.StockExc == StockSettings.Evet && Convert.ToBoolean(flag2) && text2 == "Eşleştirme Yapılmamış")
+                        if (settings.StockExc == StockSettings.Evet && flag2 && text2 == "Eşleştirme Yapılmamış")
                         {
                             _unmatchedOrders++;
                         }

@@ -165,14 +165,14 @@ namespace FenviLin.Forms
 
                         // An order is matched to ERP documents of type 6 by document number.
                         // Documents of type 20 are matched through IDexpimp3 instead.
-                        var matchedERPOrderbyOrderNumber = ErpOrderNumbers?.Where(t => Convert.ToString(t.belgeno) == s?.Siparis_No && t.belgetipi == 6);
-                        var matchedERPOrderbyFaturaId = ErpOrderNumbers.Where(p => Convert.ToString(p.IDexpimp3) == s.Siparis_No && p.belgetipi == 20);
+                        var matchedERPOrderbyOrderNumber = ErpOrderNumbers?.Where(t => t.belgeno == s?.Siparis_No && t.belgetipi == 6);
+                        var matchedERPOrderbyFaturaId = ErpOrderNumbers.Where(p => p.IDexpimp3 == s.Siparis_No && p.belgetipi == 20);
 
                         if (matchedERPOrderbyOrderNumber != null && matchedERPOrderbyOrderNumber.Any())
                             belgedonusumu = matchedERPOrderbyOrderNumber.Select(ks => ks.donusum).FirstOrDefault()?.ToString();
 
                         if (matchedERPOrderbyFaturaId != null && matchedERPOrderbyFaturaId.Any())
-                            fatirsId = matchedERPOrderbyFaturaId.Select(ps => ps.IDexpimp3).FirstOrDefault()?.ToString();
+                            fatirsId = matchedERPOrderbyFaturaId.Select(ps => ps.IDexpimp3).FirstOrDefault();
 
                         // These donusum codes map to statuses: -1 means invoiced, -2 means
                         // converted manually, and 0 means the order was transferred. Any other

@@ -223,7 +223,7 @@ namespace FenviLin.Forms
                         IOdurum = -1,
                         kayitdamga = Guid.NewGuid(),
                         firmnmbr = Convert.ToInt32(Program.DBName),
-                        firmyear = Convert.ToInt32(DateTime.Now.Year),
+                        firmyear = DateTime.Now.Year,
                         kdvoran = null,
                         firstuser = "E-Ticaret",
                         firstdate = DateTime.Now,
