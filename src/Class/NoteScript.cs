@@ -121,7 +121,7 @@ namespace FenviLin.Class
             {
                 // Usage 1 writes against a single fixed account code, and 0 writes against a
                 // group-derived code. Any other setting value writes nothing for the note.
-                if (CurrentUsage == 1)
+                if (CurrentUsage == (int)CurrentSettings.TekCari)
                 {
                     switch (line.PazaryeriType)
                     {
@@ -132,7 +132,7 @@ namespace FenviLin.Class
 
                 }
 
-                if (CurrentUsage == 0)
+                if (CurrentUsage == (int)CurrentSettings.GrupCari)
                 {
                     switch (line.PazaryeriType)
                     {

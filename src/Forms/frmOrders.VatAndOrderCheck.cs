@@ -165,8 +165,8 @@ namespace FenviLin.Forms
 
                         // An order is matched to ERP documents of type 6 by document number.
                         // Documents of type 20 are matched through IDexpimp3 instead.
-                        var matchedERPOrderbyOrderNumber = ErpOrderNumbers?.Where(t => t.belgeno == s?.Siparis_No && t.belgetipi == 6);
-                        var matchedERPOrderbyFaturaId = ErpOrderNumbers.Where(p => p.IDexpimp3 == s.Siparis_No && p.belgetipi == 20);
+                        var matchedERPOrderbyOrderNumber = ErpOrderNumbers?.Where(t => t.belgeno == s?.Siparis_No && t.belgetipi == (int)Ralvaro.Core.Modules.Class.DocumentType.Siparis);
+                        var matchedERPOrderbyFaturaId = ErpOrderNumbers.Where(p => p.IDexpimp3 == s.Siparis_No && p.belgetipi == (int)Ralvaro.Core.Modules.Class.DocumentType.Fatura);
 
                         if (matchedERPOrderbyOrderNumber != null && matchedERPOrderbyOrderNumber.Any())
                             belgedonusumu = matchedERPOrderbyOrderNumber.Select(ks => ks.donusum).FirstOrDefault()?.ToString();
