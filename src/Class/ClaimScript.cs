@@ -44,7 +44,7 @@ namespace FenviLin.Class
             string path = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             // Keeps only the drive letter of the install path, so a program under D:\ writes to
             // D:\Winiceberg\Download.
-            string obje = path.Substring(0, 1) + ":\\\\Winiceberg\\Download";
+            string downloadFolder = path.Substring(0, 1) + ":\\\\Winiceberg\\Download";
 
             string pluginFile = "3_INSERT.SQL";
             try
@@ -66,7 +66,7 @@ namespace FenviLin.Class
                         // The copy is re-encoded as code page 1254, so Turkish letters in names
                         // reach the import folder in that encoding; the local file keeps the
                         // writer's default encoding.
-                        System.IO.File.WriteAllLines(obje + @"\" + pluginFile, fileline, Encoding.GetEncoding(1254));
+                        System.IO.File.WriteAllLines(downloadFolder + @"\" + pluginFile, fileline, Encoding.GetEncoding(1254));
 
                         return true;
                     }
@@ -79,7 +79,7 @@ namespace FenviLin.Class
                         ClaimScriptMaker(claimLines, txtWriter);
                         txtWriter.Close();
                         var fileline = System.IO.File.ReadAllLines(path + @"\" + pluginFile);
-                        System.IO.File.WriteAllLines(obje + @"\" + pluginFile, fileline, Encoding.GetEncoding(1254));
+                        System.IO.File.WriteAllLines(downloadFolder + @"\" + pluginFile, fileline, Encoding.GetEncoding(1254));
 
                         return true;
                     }

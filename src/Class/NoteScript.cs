@@ -56,11 +56,11 @@ namespace FenviLin.Class
                     return true;
                 }
             }
-            catch (Exception a)
+            catch (Exception ex)
             {
                 // Any failure, including a missing Download folder or an unsupported code page, is
                 // reported to the user and turns into a false result instead of an exception.
-                ErrorScreen.ExceptionHandler(a, "$NoteWriter", true);
+                ErrorScreen.ExceptionHandler(ex, "$NoteWriter", true);
                 return false;
             }
         }

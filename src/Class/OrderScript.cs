@@ -96,7 +96,7 @@ namespace FenviLin.Class
                 // snapshot of the filtered orders before the loop runs.
                 foreach (var line in OrderLines.Where(s => s.IDApi == pID && s.Transfer_Durumu == true).ToList())
                 {
-                    OrderParamFinder(line.Pazaryeri, line, cs.CurrentSetting, cs, txtWriter);
+                    OrderScriptInsert(line.Pazaryeri, line, cs.CurrentSetting, cs, txtWriter);
                 }
             }
         }
@@ -117,7 +117,7 @@ namespace FenviLin.Class
         /// matches. Trendyol and TrendyolGo are chosen by enum, and all the others by
         /// case-sensitive substring.
         /// </summary>
-        private void OrderParamFinder(string marketPlace, GeneralOrder line, CurrentSettings currentType, CustomSettings current, TextWriter txtWriter)
+        private void OrderScriptInsert(string marketPlace, GeneralOrder line, CurrentSettings currentType, CustomSettings current, TextWriter txtWriter)
         {
             #region Grup Cari
             #region Grup Cari KdvDahil
@@ -748,10 +748,10 @@ namespace FenviLin.Class
                 {
                     // For Ticimax, the account code can be replaced per order by a Cari parameter
                     // whose name contains the order's Kaynak. When no parameter is found, the code
-                    // falls back to curParsam. curParsam is taken from CurrentCode at the start of
+                    // falls back to fallbackCode. fallbackCode is taken from CurrentCode at the start of
                     // each row, and CurrentCode may already have been changed by an earlier row.
                     string fParam = string.Empty;
-                    string curParsam = CurrentCode;
+                    string fallbackCode = CurrentCode;
                     // Only Ticimax orders take the parameter lookup in this branch. Every other
                     // marketplace uses CurrentCode exactly as it was passed in.
                     if (line.PazaryeriType == Ralvaro.Core.Modules.Class.Marketplace.Ticimax)
@@ -763,7 +763,7 @@ namespace FenviLin.Class
                         }
                         else
                         {
-                            CurrentCode = curParsam;
+                            CurrentCode = fallbackCode;
                         }
                     }
                     txtWriter.WriteLine("	 INSERT INTO [ORT_DISGELENBELGE]");
@@ -805,8 +805,8 @@ namespace FenviLin.Class
             {
                 foreach (var item in line.Rows)
                 {
-                    var CargName = string.Empty;
-                    var curParsam = CurrentCode;
+                    var paramValue = string.Empty;
+                    var fallbackCode = CurrentCode;
                     // This is the konum value used unless a TrendyolGo order finds a Konum
                     // parameter for its Kaynak. Ticimax orders and every other marketplace always
                     // get this default.
@@ -814,21 +814,21 @@ namespace FenviLin.Class
                     switch (line.PazaryeriType)
                     {
                         case Ralvaro.Core.Modules.Class.Marketplace.Ticimax:
-                            CargName = FindParameterCode(line.Kaynak, ParamType.Cari);
-                            if (!string.IsNullOrWhiteSpace(CargName)) CurrentCode = CargName;
-                            else CurrentCode = curParsam;
+                            paramValue = FindParameterCode(line.Kaynak, ParamType.Cari);
+                            if (!string.IsNullOrWhiteSpace(paramValue)) CurrentCode = paramValue;
+                            else CurrentCode = fallbackCode;
                            
                             break;
                         // TrendyolGo looks up two parameters by the same Kaynak. The Cari
                         // parameter replaces the account code and the Konum parameter replaces the
-                        // location. CargName is reused for both, so its second value is the Konum
+                        // location. paramValue is reused for both, so its second value is the Konum
                         // one.
                         case Ralvaro.Core.Modules.Class.Marketplace.TrendyolGo:
-                             CargName = FindParameterCode(line.Kaynak, ParamType.Cari);
-                            if (!string.IsNullOrWhiteSpace(CargName)) CurrentCode = CargName;
-                            else CurrentCode = curParsam;
-                             CargName = FindParameterCode(line.Kaynak,ParamType.Konum);
-                            if (!string.IsNullOrWhiteSpace(CargName)) location = CargName;
+                             paramValue = FindParameterCode(line.Kaynak, ParamType.Cari);
+                            if (!string.IsNullOrWhiteSpace(paramValue)) CurrentCode = paramValue;
+                            else CurrentCode = fallbackCode;
+                             paramValue = FindParameterCode(line.Kaynak,ParamType.Konum);
+                            if (!string.IsNullOrWhiteSpace(paramValue)) location = paramValue;
 
                             break;
                     }
@@ -1176,8 +1176,8 @@ namespace FenviLin.Class
             // a case-sensitive substring test on ParamName, and the first parameter that matches
             // wins. If val is null, string.Contains throws ArgumentNullException. If cs.Parameters
             // is null, or nothing matches, the method returns null.
-            var parameters = cs.Parameters?.FirstOrDefault(s => s.ParamName.Contains(val) && s.ParamType == paramType);
-            return parameters?.ParamValue;
+            var parameter = cs.Parameters?.FirstOrDefault(s => s.ParamName.Contains(val) && s.ParamType == paramType);
+            return parameter?.ParamValue;
         }
     }
 }
