@@ -31,7 +31,7 @@ namespace FenviLin.Forms
         // Services
 
         int _unmatchedOrders = 0;
-        int _changedOrders = 0;
+        int _uninvoicedOrders = 0;
         readonly IGNL_BAGLANTILAR_Service GnlBaglantilarService;
 
         readonly ISTK_ETICSTKES_Service StkEticstkesService;
@@ -400,11 +400,11 @@ namespace FenviLin.Forms
 
                         // The script's connection sets come from the marketplaces checked in the
                         // combo, not from each order's IDApi.
-                        var a = cbMarketplaces.Properties.GetItems().GetCheckedValues();
+                        var selectedEntries = cbMarketplaces.Properties.GetItems().GetCheckedValues();
                         ClaimScript cScript = new ClaimScript();
 
 
-                        foreach (int item in a)
+                        foreach (int item in selectedEntries)
                         {
                             var data = LoadSelectedMarketplace(item);
 
@@ -423,7 +423,7 @@ namespace FenviLin.Forms
                     else
                     {
                         DialogHelper.ShowDialog("Kayıtları Aktar Uyarısı", "Uyarı", $"Stok eşleştirilmesi yapılmadan kayıtlar transfer edilemez.\n Eşleştirilmeyen Kayıt Adeti : {_unmatchedOrders.ToString()}\n\n" +
-                            $"Faturalandırılmayan kayıtlar transfer edilemez. \n Faturalandırılmayan Kayıt Adeti : {_changedOrders.ToString()}", false, DialogMode.Uyari);
+                            $"Faturalandırılmayan kayıtlar transfer edilemez. \n Faturalandırılmayan Kayıt Adeti : {_uninvoicedOrders.ToString()}", false, DialogMode.Uyari);
                     }
 
                 }
@@ -450,7 +450,7 @@ namespace FenviLin.Forms
                     // The counters restart on every call because TransferToRalvaro reads them for
                     // its warning right after this returns.
                     _unmatchedOrders = 0;
-                    _changedOrders = 0;
+                    _uninvoicedOrders = 0;
 
                     List<ClaimOrder> orders = Common.General.eMethods.GetFilteredData<ClaimOrder>(gridOrdersView).Where(s => s.Transfer_Durumu).ToList();
                     foreach (var order in orders)
@@ -473,20 +473,20 @@ namespace FenviLin.Forms
                                 _unmatchedOrders++;
                                 if (Aktarim_Durumu != "Faturaya Çevirildi")
                                 {
-                                    _changedOrders++;
+                                    _uninvoicedOrders++;
                                 }
                             }
                             else
                             {
                                 if (Aktarim_Durumu != "Faturaya Çevirildi")
                                 {
-                                    _changedOrders++;
+                                    _uninvoicedOrders++;
                                 }
 
                             }
                         }
                     }
-                    if (_unmatchedOrders >= 1 || _changedOrders >= 1)
+                    if (_unmatchedOrders >= 1 || _uninvoicedOrders >= 1)
                     {
                         return true;
                     }
@@ -547,10 +547,10 @@ namespace FenviLin.Forms
                 // The list is emptied first so a repeated fetch does not append duplicates from
                 // the previous run.
                 Claims.Clear();
-                var a = cbMarketplaces.Properties.GetItems().GetCheckedValues();
-                if (a.Count > 0)
+                var selectedEntries = cbMarketplaces.Properties.GetItems().GetCheckedValues();
+                if (selectedEntries.Count > 0)
                 {
-                    foreach (var item in a)
+                    foreach (var item in selectedEntries)
                     {
                         if (item != null)
                         {

@@ -238,17 +238,17 @@ namespace FenviLin.Forms
                     // counted.
                     foreach (GeneralOrder item in Common.General.eMethods.GetFilteredData<GeneralOrder>(gridOrdersView).Where((GeneralOrder s) => s.Transfer_Durumu))
                     {
-                        bool flag2 = item.Transfer_Durumu;
+                        bool transferMarked = item.Transfer_Durumu;
                         // IDApi identifies which marketplace connection the order belongs to.
-                        int index = item.IDApi;
+                        int marketplaceId = item.IDApi;
                         // Settings are read again for every order, even when many orders share a
                         // marketplace. If no connection matches, FirstOrDefault passes null to
                         // ReadSettingsJson.
-                        CustomSettings settings = SettingsCreator.ReadSettingsJson(LoadSelectedMarketplace(index).Select((GNL_BAGLANTILAR s) => s.ayarlar).FirstOrDefault());
-                        string text2 = item.Stok_Durumu;
+                        CustomSettings settings = SettingsCreator.ReadSettingsJson(LoadSelectedMarketplace(marketplaceId).Select((GNL_BAGLANTILAR s) => s.ayarlar).FirstOrDefault());
+                        string stockStatus = item.Stok_Durumu;
                         // All three conditions must hold. An unmatched order is counted only when
                         // its marketplace requires the stock check.
-                        if (settings.StockExc == StockSettings.Evet && flag2 && text2 == "Eşleştirme Yapılmamış")
+                        if (settings.StockExc == StockSettings.Evet && transferMarked && stockStatus == "Eşleştirme Yapılmamış")
                         {
                             _unmatchedOrders++;
                         }

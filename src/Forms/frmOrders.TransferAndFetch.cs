@@ -177,8 +177,8 @@ namespace FenviLin.Forms
         {
             try
             {
-                var n = new frmStocks(StockMode.Tum);
-                n.ShowDialog();
+                var stockForm = new frmStocks(StockMode.Tum);
+                stockForm.ShowDialog();
 
                 // Stock definitions may have changed in the stock screen, so matching and VAT are
                 // redone for the loaded orders. With an empty grid there is nothing to rematch.
@@ -374,11 +374,11 @@ namespace FenviLin.Forms
             {
                 // Only the first company definition is read. If there is none, or it has no
                 // e-commerce settings, Hayir is returned and negative stock is not checked.
-                var filter = OrtFirmaTanimService.GetAll().FirstOrDefault();
-                if (filter?.eticaret_ayarlar != null)
+                var companyDefinition = OrtFirmaTanimService.GetAll().FirstOrDefault();
+                if (companyDefinition?.eticaret_ayarlar != null)
                 {
-                    var OperationType = filter.eticaret_ayarlar.ReadJsonFromClass<GeneralSettings>();
-                    return OperationType.NegativeStock;
+                    var generalSettings = companyDefinition.eticaret_ayarlar.ReadJsonFromClass<GeneralSettings>();
+                    return generalSettings.NegativeStock;
                 }
                 else
                 {
