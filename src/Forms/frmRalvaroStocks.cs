@@ -14,7 +14,7 @@ namespace FenviLin.Forms
     {
         StockWindowMode wMode;
         private readonly ISTK_STOKKART_Service StkStokkartService;
-        private readonly ISTK_STOKBASLIKRAPOR_Service StkStokbaslikService;
+        private readonly ISTK_STOKBASLIKRAPOR_Service StkStokbaslikraporService;
         private readonly IORT_KDVTABLO_Service OrtKdvtabloService;
 
         public StockReturn Data { get; set; }
@@ -25,7 +25,7 @@ namespace FenviLin.Forms
             // GetRequiredService throws if the service is not registered.
             StkStokkartService = Program.ServiceProvider.GetRequiredService<ISTK_STOKKART_Service>();
             OrtKdvtabloService = Program.ServiceProvider.GetRequiredService<IORT_KDVTABLO_Service>();
-            StkStokbaslikService = Program.ServiceProvider.GetRequiredService<ISTK_STOKBASLIKRAPOR_Service>();
+            StkStokbaslikraporService = Program.ServiceProvider.GetRequiredService<ISTK_STOKBASLIKRAPOR_Service>();
         }
         public void BindStocks()
         {

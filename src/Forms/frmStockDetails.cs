@@ -59,7 +59,7 @@ namespace FenviLin.Forms
         private readonly ISTK_STOKKART_Service StkStokkartService;
         private readonly IORT_KDVTABLO_Service OrtKdvtabloService;
         private readonly IGNL_BAGLANTILAR_Service GnlBaglantilarService;
-        private readonly ISTK_STOKBASLIKRAPOR_Service StkStokbaslikService;
+        private readonly ISTK_STOKBASLIKRAPOR_Service StkStokbaslikraporService;
         private readonly ISTK_ETICHZRTABLO_Service StkEtichzrtabloService;
         private readonly ISTK_ETICVARYANT_Service StkEticvaryantService;
         private readonly ISTK_RENKLER_Service StkRenklerService;
@@ -89,7 +89,7 @@ namespace FenviLin.Forms
         {
             return await Task.Run(() =>
             {
-                SelectedStockPriceList = StkStokbaslikService.GetPriceList(IDstokkod);
+                SelectedStockPriceList = StkStokbaslikraporService.GetPriceList(IDstokkod);
 
                 return SelectedStockPriceList;
             });
@@ -99,7 +99,7 @@ namespace FenviLin.Forms
         {
             return await Task.Run(() =>
             {
-                SelectedStockQuantityList = StkStokbaslikService.GetTotal(IDstokkod);
+                SelectedStockQuantityList = StkStokbaslikraporService.GetTotal(IDstokkod);
                 return SelectedStockQuantityList;
             });
         }
@@ -962,7 +962,7 @@ namespace FenviLin.Forms
 
             // GetRequiredService throws if a service is not registered, so the form cannot be
             // created unless all of them are registered.
-            StkStokbaslikService = Program.ServiceProvider.GetRequiredService<ISTK_STOKBASLIKRAPOR_Service>();
+            StkStokbaslikraporService = Program.ServiceProvider.GetRequiredService<ISTK_STOKBASLIKRAPOR_Service>();
             StkStokkartService = Program.ServiceProvider.GetRequiredService<ISTK_STOKKART_Service>();
             OrtKdvtabloService = Program.ServiceProvider.GetRequiredService<IORT_KDVTABLO_Service>();
             GnlBaglantilarService = Program.ServiceProvider.GetRequiredService<IGNL_BAGLANTILAR_Service>();
