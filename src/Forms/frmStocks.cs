@@ -48,13 +48,13 @@ namespace FenviLin.Forms
 				var eStocks = StkEticstkesService.GetAll();
 				// Only links of the current database are kept, and the join is inner, so a store
 				// product whose IDpazaryeri has no link here is left out of the grid.
-				var gnl_transactions = GnlBaglantilarService.GetAll().Where(s => s.veritabaniadi == Program.DBName).ToList();
+				var connections = GnlBaglantilarService.GetAll().Where(s => s.veritabaniadi == Program.DBName).ToList();
 
 				// AddRange appends to the list, so a second call without clearing scStock would
 				// show every row twice.
 				scStock.AddRange(
 					(from s in eStocks
-					 join b in gnl_transactions
+					 join b in connections
 						 on s.IDpazaryeri equals b.ID
 					 select new StockList
 						 {
@@ -102,7 +102,7 @@ namespace FenviLin.Forms
 			{
 			try
 				{
-				var Galeryie = from s in StkStokkartService.GetAll()
+				var ralvaroStocks = from s in StkStokkartService.GetAll()
 							   select new RalvaroStockListDTO
 								   {
 								   ID = s.ID,
@@ -110,7 +110,7 @@ namespace FenviLin.Forms
 								   StockName = s.stokadi.SpecialCharReplace(),
 								   VatRate = s.ORT_KDVTABLO == null ? 0 : s.ORT_KDVTABLO.girisyuzde.CheckIntForNull()
 								   };
-				stocks.AddRange(Galeryie);
+				stocks.AddRange(ralvaroStocks);
 				}
 			catch (Exception ex)
 				{
@@ -249,12 +249,12 @@ namespace FenviLin.Forms
 				StockReturn Data;
 
 				// Ralvaro'nın Stoklarının Gösterildiği Form
-				using (var orkStockForm = new frmRalvaroStocks(StockWindowMode.Eslestirme))
+				using (var ralvaroStockForm = new frmRalvaroStocks(StockWindowMode.Eslestirme))
 					{
-					orkStockForm.ShowDialog();
+					ralvaroStockForm.ShowDialog();
 					// Data is read before the dialog is disposed. It is null when nothing was
 					// chosen, and then no row changes.
-					Data = orkStockForm.Data;
+					Data = ralvaroStockForm.Data;
 					}
 
 				// RowCount and the row handles cover only rows the current filter shows, so hidden
@@ -383,11 +383,11 @@ namespace FenviLin.Forms
 				// they were and the row unmarked.
 				if (!string.IsNullOrEmpty(stockCode))
 					{
-					var stocks = this.stocks.Where(s => s.StockCode == stockCode).FirstOrDefault();
-					if (stocks == null)
+					var stock = this.stocks.Where(s => s.StockCode == stockCode).FirstOrDefault();
+					if (stock == null)
 						return;
-					gridViewStock.SetRowCellValue(e.RowHandle, col_Es_stokadi, stocks.StockName);
-					gridViewStock.SetRowCellValue(e.RowHandle, col_kdvoran, stocks.VatRate);
+					gridViewStock.SetRowCellValue(e.RowHandle, col_Es_stokadi, stock.StockName);
+					gridViewStock.SetRowCellValue(e.RowHandle, col_kdvoran, stock.VatRate);
 					gridViewStock.SetRowCellValue(e.RowHandle, col_Edit, 1);
 					}
 				}
