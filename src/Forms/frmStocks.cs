@@ -261,7 +261,7 @@ namespace FenviLin.Forms
 				// checked rows are not changed.
 				for (int i = 0; i < gridViewStock.RowCount; i++)
 					{
-					if (Convert.ToBoolean((gridViewStock.IsRowSelected(i))))
+					if (gridViewStock.IsRowSelected(i))
 						{
 						if (Data != null)
 							{
