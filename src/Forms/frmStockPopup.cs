@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Microsoft.Extensions.DependencyInjection;
 using Ralvaro.Core.Entities.Results;
-using Marketplace = Ralvaro.Core.Modules.Class.Marketplace;
 
 namespace FenviLin.Forms
 {
