@@ -197,11 +197,11 @@ namespace FenviLin.Forms
                         if (string.IsNullOrWhiteSpace(txtBrandSearch.Text))
                             throw new RalvaroException(RalvaroException.ErrorCodes.BosAlan, "Entegra için markanın elle yazılması gerekmektedir!");
 
-                        // Rows are filtered by pazaryeri value 12, and the last deger in the order
+                        // Rows are filtered by Entegra's pazaryeri value, and the last deger in the order
                         // GetAll returns is taken as the highest so far. LastIDForEntegra is a
                         // field and is only set when rows exist, so a value from an earlier click
                         // in the same form carries over.
-                        var stk = StkEtichzrtabloService.GetAll().Where(s => s.pazaryeri == 12).ToList();
+                        var stk = StkEtichzrtabloService.GetAll().Where(s => s.pazaryeri == (int)Marketplace.Entegra).ToList();
                         if (stk.Any())
                             LastIDForEntegra = stk.Select(s => s.deger).LastOrDefault();
 
@@ -266,7 +266,7 @@ namespace FenviLin.Forms
                 IOdurum = -1,
                 kayitdamga = Guid.NewGuid(),
                 firmnmbr = Convert.ToInt32(Program.DBName),
-                firmyear = Convert.ToInt32(DateTime.Now.Year),
+                firmyear = DateTime.Now.Year,
                 firstuser = "E-Ticaret",
                 firstdate = DateTime.Now,
                 pazaryeri = Convert.ToInt32(api.baglanti_01),
