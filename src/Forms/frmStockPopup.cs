@@ -162,11 +162,11 @@ namespace FenviLin.Forms
                 // bound to the grid but nothing is stored.
                 if (GetCategories.Count() > 0)
                 {
-                    foreach (var attr in GetCategories)
+                    foreach (var category in GetCategories)
                     {
                         STK_ETICHZRTABLO item = new STK_ETICHZRTABLO();
-                        item.deger = attr.ID;
-                        item.aciklama = attr.Name;
+                        item.deger = category.ID;
+                        item.aciklama = category.Name;
                         item.tip = StockDetailTypes.Category;
                         // A failed insert stops the loop. Rows saved before it stay in the table,
                         // and the error screen reports the failure.
