@@ -761,7 +761,7 @@ namespace FenviLin.Forms
 
                 // The row is linked to the first header found for this stock and connection, read
                 // back after the header insert.
-                var logID = StkEticlogbaslikService.Get(STK_ETICLOGBASLIK.IDStok, STK_ETICLOGBASLIK.IDApi).FirstOrDefault();
+                var logHeader = StkEticlogbaslikService.Get(STK_ETICLOGBASLIK.IDStok, STK_ETICLOGBASLIK.IDApi).FirstOrDefault();
 
                 if (LogType == Common.General.Enums.StockLogType.Baslik)
                 {
@@ -772,7 +772,7 @@ namespace FenviLin.Forms
                 {
                     STK_ETICLOGSATIR STK_ETICLOGSATIR = new STK_ETICLOGSATIR()
                     {
-                        IDLogbaslik = logID.ID,
+                        IDLogbaslik = logHeader.ID,
                         konum = 100000,
                         pin = 0,
                         IOdurum = -1,
@@ -886,15 +886,15 @@ namespace FenviLin.Forms
                             await SetDataForIntegration();
                             break;
                         case Common.General.Enums.StockDetailTypes.Adress:
-                            frmStockPopup frm2 = new frmStockPopup(Common.General.Enums.StockDetailTypes.Adress, select, 0);
-                            frm2.ShowDialog();
-                            frm2.Dispose();
+                            frmStockPopup addressPopup = new frmStockPopup(Common.General.Enums.StockDetailTypes.Adress, select, 0);
+                            addressPopup.ShowDialog();
+                            addressPopup.Dispose();
                             await SetDataForIntegration();
                             break;
                         case Common.General.Enums.StockDetailTypes.ReturnAdress:
-                            frmStockPopup frm3 = new frmStockPopup(Common.General.Enums.StockDetailTypes.ReturnAdress, select, 0);
-                            frm3.ShowDialog();
-                            frm3.Dispose();
+                            frmStockPopup returnPopup = new frmStockPopup(Common.General.Enums.StockDetailTypes.ReturnAdress, select, 0);
+                            returnPopup.ShowDialog();
+                            returnPopup.Dispose();
                             await SetDataForIntegration();
                             break;
                         case Common.General.Enums.StockDetailTypes.Cargo:
