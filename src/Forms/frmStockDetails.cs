@@ -1029,8 +1029,6 @@ namespace FenviLin.Forms
                 await GetIntegrationLogRows(SelectedStockLogList.FirstOrDefault().ID);
             }
 
-            var stockLogStatus = SelectedStockLogList.Select(s => s.IDDurum).FirstOrDefault();
-
             // Maps the IDApi column of the log grid to the marketplace name of each connection.
             Integration_ApiName_LookUpEdit.DataSource = ApiInfos.Select(s => new GeneralDTO() { ID = s.ID, Name = s.MarketplaceName }).ToList();
             Integration_ApiName_LookUpEdit.ValueMember = "ID";
