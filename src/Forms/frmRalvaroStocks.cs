@@ -108,7 +108,7 @@ namespace FenviLin.Forms
             {
                 // Double-click selection works only in the enum's default mode; in any other mode,
                 // such as Gonderim, the window never returns a row this way.
-                if (wMode == default(StockWindowMode))
+                if (wMode == StockWindowMode.Eslestirme)
                 {
                     SendStocks();
                 }
