@@ -59,7 +59,7 @@ namespace FenviLin.Forms
         private readonly ISTK_STOKKART_Service StkStokkartService;
         private readonly IORT_KDVTABLO_Service OrtKdvtabloService;
         private readonly IGNL_BAGLANTILAR_Service GnlBaglantilarService;
-        private readonly ISTK_STOKBASLIKRAPOR_Service StkStokbaslikService;
+        private readonly ISTK_STOKBASLIKRAPOR_Service StkStokbaslikraporService;
         private readonly ISTK_ETICHZRTABLO_Service StkEtichzrtabloService;
         private readonly ISTK_ETICVARYANT_Service StkEticvaryantService;
         private readonly ISTK_RENKLER_Service StkRenklerService;
@@ -89,7 +89,7 @@ namespace FenviLin.Forms
         {
             return await Task.Run(() =>
             {
-                SelectedStockPriceList = StkStokbaslikService.GetPriceList(IDstokkod);
+                SelectedStockPriceList = StkStokbaslikraporService.GetPriceList(IDstokkod);
 
                 return SelectedStockPriceList;
             });
@@ -99,7 +99,7 @@ namespace FenviLin.Forms
         {
             return await Task.Run(() =>
             {
-                SelectedStockQuantityList = StkStokbaslikService.GetTotal(IDstokkod);
+                SelectedStockQuantityList = StkStokbaslikraporService.GetTotal(IDstokkod);
                 return SelectedStockQuantityList;
             });
         }
@@ -600,7 +600,7 @@ namespace FenviLin.Forms
                 IOdurum = -1,
                 kayitdamga = Guid.NewGuid(),
                 firmnmbr = Convert.ToInt32(Program.DBName),
-                firmyear = Convert.ToInt32(DateTime.Now.Year),
+                firmyear = DateTime.Now.Year,
                 firstuser = "E-Ticaret",
                 firstdate = DateTime.Now,
                 pazaryeri = Convert.ToInt32(SelectedApi.baglanti_01),
@@ -643,7 +643,7 @@ namespace FenviLin.Forms
                         IOdurum = -1,
                         kayitdamga = Guid.NewGuid(),
                         firmnmbr = Convert.ToInt32(Program.DBName),
-                        firmyear = Convert.ToInt32(DateTime.Now.Year),
+                        firmyear = DateTime.Now.Year,
                         firstuser = "E-Ticaret",
                         firstdate = DateTime.Now,
 
@@ -741,7 +741,7 @@ namespace FenviLin.Forms
                     IOdurum = -1,
                     kayitdamga = Guid.NewGuid(),
                     firmnmbr = Convert.ToInt32(Program.DBName),
-                    firmyear = Convert.ToInt32(DateTime.Now.Year),
+                    firmyear = DateTime.Now.Year,
                     firstuser = "E-Ticaret",
                     firstdate = DateTime.Now,
                     IDDurum = LogStatus,
@@ -761,7 +761,7 @@ namespace FenviLin.Forms
 
                 // The row is linked to the first header found for this stock and connection, read
                 // back after the header insert.
-                var logID = StkEticlogbaslikService.Get(STK_ETICLOGBASLIK.IDStok, STK_ETICLOGBASLIK.IDApi).FirstOrDefault();
+                var logHeader = StkEticlogbaslikService.Get(STK_ETICLOGBASLIK.IDStok, STK_ETICLOGBASLIK.IDApi).FirstOrDefault();
 
                 if (LogType == Common.General.Enums.StockLogType.Baslik)
                 {
@@ -772,13 +772,13 @@ namespace FenviLin.Forms
                 {
                     STK_ETICLOGSATIR STK_ETICLOGSATIR = new STK_ETICLOGSATIR()
                     {
-                        IDLogbaslik = logID.ID,
+                        IDLogbaslik = logHeader.ID,
                         konum = 100000,
                         pin = 0,
                         IOdurum = -1,
                         kayitdamga = Guid.NewGuid(),
                         firmnmbr = Convert.ToInt32(Program.DBName),
-                        firmyear = Convert.ToInt32(DateTime.Now.Year),
+                        firmyear = DateTime.Now.Year,
                         firstuser = "E-Ticaret",
                         firstdate = DateTime.Now,
                         IDDurum = LogStatus,
@@ -886,15 +886,15 @@ namespace FenviLin.Forms
                             await SetDataForIntegration();
                             break;
                         case Common.General.Enums.StockDetailTypes.Adress:
-                            frmStockPopup frm2 = new frmStockPopup(Common.General.Enums.StockDetailTypes.Adress, select, 0);
-                            frm2.ShowDialog();
-                            frm2.Dispose();
+                            frmStockPopup addressPopup = new frmStockPopup(Common.General.Enums.StockDetailTypes.Adress, select, 0);
+                            addressPopup.ShowDialog();
+                            addressPopup.Dispose();
                             await SetDataForIntegration();
                             break;
                         case Common.General.Enums.StockDetailTypes.ReturnAdress:
-                            frmStockPopup frm3 = new frmStockPopup(Common.General.Enums.StockDetailTypes.ReturnAdress, select, 0);
-                            frm3.ShowDialog();
-                            frm3.Dispose();
+                            frmStockPopup returnPopup = new frmStockPopup(Common.General.Enums.StockDetailTypes.ReturnAdress, select, 0);
+                            returnPopup.ShowDialog();
+                            returnPopup.Dispose();
                             await SetDataForIntegration();
                             break;
                         case Common.General.Enums.StockDetailTypes.Cargo:
@@ -962,7 +962,7 @@ namespace FenviLin.Forms
 
             // GetRequiredService throws if a service is not registered, so the form cannot be
             // created unless all of them are registered.
-            StkStokbaslikService = Program.ServiceProvider.GetRequiredService<ISTK_STOKBASLIKRAPOR_Service>();
+            StkStokbaslikraporService = Program.ServiceProvider.GetRequiredService<ISTK_STOKBASLIKRAPOR_Service>();
             StkStokkartService = Program.ServiceProvider.GetRequiredService<ISTK_STOKKART_Service>();
             OrtKdvtabloService = Program.ServiceProvider.GetRequiredService<IORT_KDVTABLO_Service>();
             GnlBaglantilarService = Program.ServiceProvider.GetRequiredService<IGNL_BAGLANTILAR_Service>();
@@ -1028,8 +1028,6 @@ namespace FenviLin.Forms
             {
                 await GetIntegrationLogRows(SelectedStockLogList.FirstOrDefault().ID);
             }
-
-            var stockLogStatus = SelectedStockLogList.Select(s => s.IDDurum).FirstOrDefault();
 
             // Maps the IDApi column of the log grid to the marketplace name of each connection.
             Integration_ApiName_LookUpEdit.DataSource = ApiInfos.Select(s => new GeneralDTO() { ID = s.ID, Name = s.MarketplaceName }).ToList();

@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Microsoft.Extensions.DependencyInjection;
 using Ralvaro.Core.Entities.Results;
-using Marketplace = Ralvaro.Core.Modules.Class.Marketplace;
 
 namespace FenviLin.Forms
 {
@@ -163,11 +162,11 @@ namespace FenviLin.Forms
                 // bound to the grid but nothing is stored.
                 if (GetCategories.Count() > 0)
                 {
-                    foreach (var attr in GetCategories)
+                    foreach (var category in GetCategories)
                     {
                         STK_ETICHZRTABLO item = new STK_ETICHZRTABLO();
-                        item.deger = attr.ID;
-                        item.aciklama = attr.Name;
+                        item.deger = category.ID;
+                        item.aciklama = category.Name;
                         item.tip = StockDetailTypes.Category;
                         // A failed insert stops the loop. Rows saved before it stay in the table,
                         // and the error screen reports the failure.
@@ -198,11 +197,11 @@ namespace FenviLin.Forms
                         if (string.IsNullOrWhiteSpace(txtBrandSearch.Text))
                             throw new RalvaroException(RalvaroException.ErrorCodes.BosAlan, "Entegra için markanın elle yazılması gerekmektedir!");
 
-                        // Rows are filtered by pazaryeri value 12, and the last deger in the order
+                        // Rows are filtered by Entegra's pazaryeri value, and the last deger in the order
                         // GetAll returns is taken as the highest so far. LastIDForEntegra is a
                         // field and is only set when rows exist, so a value from an earlier click
                         // in the same form carries over.
-                        var stk = StkEtichzrtabloService.GetAll().Where(s => s.pazaryeri == 12).ToList();
+                        var stk = StkEtichzrtabloService.GetAll().Where(s => s.pazaryeri == (int)Marketplace.Entegra).ToList();
                         if (stk.Any())
                             LastIDForEntegra = stk.Select(s => s.deger).LastOrDefault();
 
@@ -267,7 +266,7 @@ namespace FenviLin.Forms
                 IOdurum = -1,
                 kayitdamga = Guid.NewGuid(),
                 firmnmbr = Convert.ToInt32(Program.DBName),
-                firmyear = Convert.ToInt32(DateTime.Now.Year),
+                firmyear = DateTime.Now.Year,
                 firstuser = "E-Ticaret",
                 firstdate = DateTime.Now,
                 pazaryeri = Convert.ToInt32(api.baglanti_01),
