@@ -118,9 +118,9 @@ namespace FenviLin.Forms
             // matches nothing falls back to Bar.
             if (Convert.ToInt32(cbTableBox.EditValue) == (int)ViewType.Bar)
                 return ViewType.Bar;
-            if (Convert.ToInt32(cbTableBox.EditValue) == 5)
+            if (Convert.ToInt32(cbTableBox.EditValue) == (int)ViewType.Pie)
                 return ViewType.Pie;
-            if (Convert.ToInt32(cbTableBox.EditValue) == 11)
+            if (Convert.ToInt32(cbTableBox.EditValue) == (int)ViewType.Line)
                 return ViewType.Line;
             else
                 return ViewType.Bar;

@@ -494,13 +494,13 @@ namespace FenviLin.Forms
         /// </summary>
         private void cbCurrentUsage_EditValueChanged(object sender, EventArgs e)
         {
-            if ((int)cbCurrentUsage.EditValue == 0)
+            if ((int)cbCurrentUsage.EditValue == (int)CurrentSettings.AyriCari)
             {
                 lyCurrentGroup.Visibility = LayoutVisibility.Always;
                 lyCurrentCode.Visibility = LayoutVisibility.Never;
                 GetPlan(CurrentSettings.AyriCari);
             }
-            if ((int)cbCurrentUsage.EditValue == 1)
+            if ((int)cbCurrentUsage.EditValue == (int)CurrentSettings.TekCari)
             {
                 lyCurrentGroup.Visibility = LayoutVisibility.Never;
                 lyCurrentCode.Visibility = LayoutVisibility.Always;

@@ -409,7 +409,7 @@ namespace FenviLin.Forms
                     // A value of 0 is handled as the separate-account setting. The group field is
                     // shown, the single account code is hidden, and the plan is loaded for
                     // AyriCari.
-                    if ((int)currentSettingVal == 0)
+                    if (currentSettingVal == CurrentSettings.AyriCari)
                     {
                         lyCurrentGroup.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                         lyCurrentCode.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
