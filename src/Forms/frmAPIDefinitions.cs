@@ -27,13 +27,12 @@ namespace FenviLin.Forms
 
         public List<APIDefinitionsDTO> LoadData()
         {
-            var liste = new List<GNL_BAGLANTILAR>();
             try
             {
                 // Only connections stored for the current database are listed. The shared
                 // StaticSource.Marketplaces list is replaced with this filtered set on every
                 // reload.
-                liste = GnlBaglantilarService.GetAll().Where(s => s.veritabaniadi == Program.DBName).ToList();
+                var liste = GnlBaglantilarService.GetAll().Where(s => s.veritabaniadi == Program.DBName).ToList();
                 StaticSource.Marketplaces = liste;
                 // baglanti_01 holds the marketplace as a number. Non-numeric text makes Convert
                 // throw into the catch below. A number not defined in Marketplace gives a null

@@ -258,9 +258,7 @@ namespace FenviLin.Forms
         public IEnumerable<STK_STOKBASLIKRAPOR> GetChartData()
         {
             // Bugünü al
-            DateTime start = DateTime.Now; ;start = start.Date; // 00:00:00
-
-            DateTime startDate =  start.Add(new TimeSpan(0, 0, 0)); // 00:00:00
+            DateTime startDate = DateTime.Now.Date; // 00:00:00
 
             return StkStokbaslikraporService.GetAll(
                     startDate.ToString(),

@@ -92,10 +92,9 @@ namespace FenviLin.Forms
                     DialogHelper.ShowDialog("Hata", "Kayıt bulunamadı", "Firma kaydı bulunamadığı için ayarlar kaydedilemedi.", false, DialogMode.Hata);
                     return false;
                 }
-                ORT_FIRMATANIM ort_firmatanim = new ORT_FIRMATANIM();
                 // This is the record cached by LoadData; its JSON is changed in memory even if
                 // Update returns false.
-                ort_firmatanim = StaticSource.GeneralSettings;
+                ORT_FIRMATANIM ort_firmatanim = StaticSource.GeneralSettings;
                 ort_firmatanim.eticaret_ayarlar = value;
                 var  result = OrtFirmaTanimService.Update(ort_firmatanim, StaticSource.GeneralSettings.ID);
                 if (result)

@@ -150,7 +150,7 @@ namespace FenviLin.Forms
                     tablo_no = 510,
                     sifre_tipi = 1,
                     firmnmbr = Convert.ToInt32(Program.DBName),
-                    firmyear = Convert.ToInt32(DateTime.Now.Year),
+                    firmyear = DateTime.Now.Year,
                     kayitdamga = Guid.NewGuid(),
                     firstuser = "E-Ticaret",
                     aciklama = ((Marketplace)Convert.ToInt32(cbMarketplace.EditValue)) + " " + txtApiName.Text,
