@@ -50,11 +50,11 @@ namespace FenviLin.Forms
                 if(Sets == CurrentSettings.TekCari)
                 {
                     plantur = 6;
-                    List<planKodDTO> depolist = GetPlan(plantur);
+                    List<planKodDTO> planlist = GetPlan(plantur);
                     // plantur was set just above, so this test always holds.
                     if (plantur == 6)
                     {
-                        cbCurrentCode.Properties.DataSource = depolist;
+                        cbCurrentCode.Properties.DataSource = planlist;
                         cbCurrentCode.Properties.ValueMember = "plankod";
                         // Value and display are both plankod, so the saved CurrentCode is exactly
                         // the code the user sees.
@@ -65,10 +65,10 @@ namespace FenviLin.Forms
                 if (Sets == CurrentSettings.AyriCari)
                 {
                     plantur = 5;
-                    List<planKodDTO> depolist = GetPlan(plantur);
+                    List<planKodDTO> planlist = GetPlan(plantur);
                     if (plantur == 5)
                     {
-                        cbCurrentGroup.Properties.DataSource = depolist;
+                        cbCurrentGroup.Properties.DataSource = planlist;
                         cbCurrentGroup.Properties.ValueMember = "plankod";
                         cbCurrentGroup.Properties.DisplayMember = "plankod";
                         cbCurrentGroup.Properties.ShowHeader = false;
@@ -140,7 +140,7 @@ namespace FenviLin.Forms
                 customs.Parameters= Params;
                 // All combo choices and Params are written into the single ayarlar column as one
                 // settings JSON.
-                string request = SettingsCreator.CreateSettingsJson(customs);
+                string settingsJson = SettingsCreator.CreateSettingsJson(customs);
                 // The baglanti_02..06 slots must match the ECommerceUser mapping in
                 // GetAdressFromAPI, because saved records are read back through the same fields.
                 GNL_BAGLANTILAR user = new GNL_BAGLANTILAR
@@ -162,7 +162,7 @@ namespace FenviLin.Forms
                     baglanti_06 = txtRolePass.Text,
                     baglanti_07 = txtPanelUser.Text,
                     baglanti_08 = txtPanelPass.Text,
-                    ayarlar = request
+                    ayarlar = settingsJson
                 
 
                 };
@@ -289,14 +289,14 @@ namespace FenviLin.Forms
                 SplashScreen.ProgressText("Api Kontrolü");
                 SplashScreen.ProgressDetail("Api kontrol ediliyor ...");
 
-                var trendyoladdress = TrendyolEngine.Create();
-                trendyoladdress.UserSet(User);
-                var trendyolcargos = trendyoladdress.GetAddress();
-                if (trendyolcargos != null && trendyolcargos.Count > 0)
+                var trendyolengine = TrendyolEngine.Create();
+                trendyolengine.UserSet(User);
+                var trendyoladdresses = trendyolengine.GetAddress();
+                if (trendyoladdresses != null && trendyoladdresses.Count > 0)
                 {
                     // A non-empty list whose first entry has null SupplierAddresses reveals
                     // nothing and shows no error dialog.
-                    if (trendyolcargos.FirstOrDefault()?.SupplierAddresses != null)
+                    if (trendyoladdresses.FirstOrDefault()?.SupplierAddresses != null)
                     {
                         butApprove.Visible = true;
                         accTrendyol.Visible = true;
