@@ -158,12 +158,12 @@ namespace FenviLin
 
                             #region Devolping
 
-                            string temp = "092";
+                            string devFolder = "092";
 
                             if (File.Exists("C:\\WinIceberg\\DevMarker.txt"))
-                                temp = "001";
+                                devFolder = "001";
 
-                            string testModeTemplate = "C:\\WinIceberg\\Temp\\" + temp + "\\Ralvaro E-Ticaret.ini";
+                            string testModeTemplate = "C:\\WinIceberg\\Temp\\" + devFolder + "\\Ralvaro E-Ticaret.ini";
 
                             GeneralIniFile = gMethods.ReadIniFile(testModeTemplate, Enums.IniType.Genel);
                             CompanyIniFile = gMethods.ReadIniFile(testModeTemplate, Enums.IniType.Firma);
@@ -175,8 +175,8 @@ namespace FenviLin
                             Year = gMethods.yil;                                                                                              // Sistemdeki yılı alır.
                             LisansNo = gMethods.lisansNo;                                                                                     // Firmanın sahip oldugu lisans numarasi
                             Location = gMethods.konum;                                                                                        // Konum bilgisi
-                            LogPath = "C:\\WinIceberg\\Temp\\" + temp + "\\E-Ticaret_log.txt";                                                // Log dosyası nerede oluşturulacak.
-                            FilePath = "C:\\WinIceberg\\Temp\\" + temp + "\\";
+                            LogPath = "C:\\WinIceberg\\Temp\\" + devFolder + "\\E-Ticaret_log.txt";                                                // Log dosyası nerede oluşturulacak.
+                            FilePath = "C:\\WinIceberg\\Temp\\" + devFolder + "\\";
 
                             #endregion
                             break;

@@ -121,8 +121,8 @@ namespace FenviLin.Forms
         {
             try
             {
-                frmRalvaroStocks frmStocks = new frmRalvaroStocks(Ralvaro.Core.Modules.Class.StockWindowMode.Gonderim);
-                DevExHelpers.TabCreator(tabMain, frmStocks, "tabPageStocks", "Stoklar", TabImageList.Images[Convert.ToInt32(TabPageImages.Returns)]);
+                frmRalvaroStocks frmRalvaroStocks = new frmRalvaroStocks(Ralvaro.Core.Modules.Class.StockWindowMode.Gonderim);
+                DevExHelpers.TabCreator(tabMain, frmRalvaroStocks, "tabPageStocks", "Stoklar", TabImageList.Images[Convert.ToInt32(TabPageImages.Returns)]);
             }
             catch (Exception x) { ErrorScreen.ExceptionHandler(x, "$hBurgerClaimsClick", true); }
         }
