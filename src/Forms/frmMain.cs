@@ -121,8 +121,8 @@ namespace FenviLin.Forms
         {
             try
             {
-                frmRalvaroStocks frmStocks = new frmRalvaroStocks(Ralvaro.Core.Modules.Class.StockWindowMode.Gonderim);
-                DevExHelpers.TabCreator(tabMain, frmStocks, "tabPageStocks", "Stoklar", TabImageList.Images[Convert.ToInt32(TabPageImages.Returns)]);
+                frmRalvaroStocks frmRalvaroStocks = new frmRalvaroStocks(Ralvaro.Core.Modules.Class.StockWindowMode.Gonderim);
+                DevExHelpers.TabCreator(tabMain, frmRalvaroStocks, "tabPageStocks", "Stoklar", TabImageList.Images[Convert.ToInt32(TabPageImages.Returns)]);
             }
             catch (Exception x) { ErrorScreen.ExceptionHandler(x, "$hBurgerClaimsClick", true); }
         }
@@ -258,9 +258,7 @@ namespace FenviLin.Forms
         public IEnumerable<STK_STOKBASLIKRAPOR> GetChartData()
         {
             // Bugünü al
-            DateTime start = DateTime.Now; ;start = start.Date; // 00:00:00
-
-            DateTime startDate =  start.Add(new TimeSpan(0, 0, 0)); // 00:00:00
+            DateTime startDate = DateTime.Now.Date; // 00:00:00
 
             return StkStokbaslikraporService.GetAll(
                     startDate.ToString(),
